@@ -34,10 +34,10 @@ namespace Logodesignfinal
        
         private void colorPanel1_ColorChanged(object sender, DravoRa.ColorChangedEventArgs e)
         {
-            m_selectedColor = e.Color;
-            // Setting the wheel keeps it in step with the palette. m_selectedColor is already
-            // equal to this colour, so the wheel handler's difference check is not met.
+            // Setting the wheel keeps it in step with the palette, and its handler applies the
+            // colour while it still differs from m_selectedColor.
             colorWheelCtrl1.SelectedColor = e.Color;
+            m_selectedColor = e.Color;
         }
 
         private void button1_Click(object sender, EventArgs e)

@@ -793,6 +793,92 @@ namespace Logodesignfinal
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
+            MonoTransparency.PaintBehind(this, e.Graphics);
+            Graphics g = e.Graphics;
+            if (this.Width <= 0 || this.Height <= 0)
+            {
+                return;
+            }
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            // The outline is inset by half the border so the pen stays inside the control.
+            int bw = border ? _borderwidth : 0;
+            GraphicsPath path = RefreshPath(shape, Math.Max(1, this.Width - bw - 1), Math.Max(1, this.Height - bw - 1), outline, bw / 2, bw / 2);
+            if (rotationAngle != 0)
+            {
+                using (Matrix m = new Matrix())
+                {
+                    m.RotateAt(rotationAngle, new PointF(this.Width / 2f, this.Height / 2f));
+                    path.Transform(m);
+                }
+            }
+            if (outline != null)
+            {
+                outline.Dispose();
+            }
+            outline = path;
+
+            // One fill, in the precedence the properties page uses.
+            int a = Math.Max(0, Math.Min(255, opacity));
+            Brush fill = null;
+            Bitmap faded = null;
+            RectangleF bounds = path.GetBounds();
+            if (_usegradient && bounds.Width > 0 && bounds.Height > 0)
+            {
+                PathGradientBrush pg = new PathGradientBrush(path);
+                pg.CenterColor = Color.FromArgb(_centercolor.A * a / 255, _centercolor);
+                pg.SurroundColors = new Color[] { Color.FromArgb(_surroundcolor.A * a / 255, _surroundcolor) };
+                fill = pg;
+            }
+            else if (stylep)
+            {
+                fill = new HatchBrush(style, Color.FromArgb(forecolor.A * a / 255, forecolor), Color.FromArgb(backcolor.A * a / 255, backcolor));
+            }
+            else if (solidbr)
+            {
+                fill = new SolidBrush(Color.FromArgb(_solidcolor.A * a / 255, _solidcolor));
+            }
+            else if (backimage && image != null)
+            {
+                if (a < 255)
+                {
+                    faded = new Bitmap(image.Width, image.Height);
+                    using (Graphics fg = Graphics.FromImage(faded))
+                    using (ImageAttributes ia = new ImageAttributes())
+                    {
+                        ColorMatrix cm = new ColorMatrix();
+                        cm.Matrix33 = a / 255f;
+                        ia.SetColorMatrix(cm);
+                        fg.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height), 0, 0, image.Width, image.Height, GraphicsUnit.Pixel, ia);
+                    }
+                    fill = new TextureBrush(faded);
+                }
+                else
+                {
+                    fill = new TextureBrush(image);
+                }
+                // The picture is stretched over the control.
+                ((TextureBrush)fill).ScaleTransform((float)this.Width / image.Width, (float)this.Height / image.Height);
+            }
+            if (fill != null)
+            {
+                using (fill)
+                {
+                    g.FillPath(fill, path);
+                }
+            }
+            if (faded != null)
+            {
+                faded.Dispose();
+            }
+
+            if (border && _borderwidth > 0)
+            {
+                using (Pen p = new Pen(Color.FromArgb(_bordercolor.A * a / 255, _bordercolor), _borderwidth))
+                {
+                    p.DashStyle = _borderstyle;
+                    g.DrawPath(p, path);
+                }
+            }
         }
       
 

@@ -158,7 +158,18 @@ namespace Logodesignfinal
         #region Drawing and Invalidating the paint
         protected override void OnPaint(PaintEventArgs e)
         {
+            MonoTransparency.PaintBehind(this, e.Graphics);
             base.OnPaint(e);
+            // The drawing is kept as a picture, stretched over the control so it follows zoom.
+            if (this.image != null && this.Width > 0 && this.Height > 0)
+            {
+                using (ImageAttributes ia = new ImageAttributes())
+                {
+                    // Mirrored edge pixels keep the stretched picture from fading at its border.
+                    ia.SetWrapMode(System.Drawing.Drawing2D.WrapMode.TileFlipXY);
+                    e.Graphics.DrawImage(this.image, new Rectangle(0, 0, this.Width, this.Height), 0, 0, this.image.Width, this.image.Height, GraphicsUnit.Pixel, ia);
+                }
+            }
         }
 
         #endregion 

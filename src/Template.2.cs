@@ -47,15 +47,16 @@ namespace Logodesignfinal
                 {
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Abstract");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Abstract");
                    
                     // Unlike the other categories, this loop runs over every file found, but the
                     // array holds only six slots. A folder with more than six files throws here,
                     // and the catch below reports it.
                     PictureBox[] p = new PictureBox[6];
-                    // Directory.GetFiles gives no guaranteed order, so the same folder may fill
-                    // the slots in a different order on different machines.
+                    // Directory.GetFiles gives no guaranteed order, so the names are sorted
+                    // (case-insensitive): the k-th file is the thumbnail of template k+1.
                     files = Directory.GetFiles(pathdir);  
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                        
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
@@ -142,8 +143,9 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Books");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Books");
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                 
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
@@ -214,10 +216,11 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Children");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Children");
 
                                        
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
                     panel_Def_templates.Controls.Clear();
@@ -280,10 +283,11 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Construction");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Construction");
 
                     
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
                     panel_Def_templates.Controls.Clear();
@@ -347,8 +351,9 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Financial");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Financial");
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     // This branch clears the containers in a different order from the others. The
                     // order does not matter, because nothing is added until the loop runs.
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
@@ -414,8 +419,9 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Gifts and Celebration");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Gifts and Celebration");
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
                     button8.Visible = false;
@@ -479,8 +485,9 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Letter Based");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Letter Based");
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
                     button8.Visible = false;
@@ -548,9 +555,10 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Marketing");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Marketing");
                    
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
                     button8.Visible = false;
@@ -615,9 +623,10 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Music");  
+                    string pathdir = Path.Combine(executableLocation, "Images", "Music");  
                    
                     files = Directory.GetFiles(pathdir); 
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
                     panel_Def_templates.Controls.Clear();
@@ -684,8 +693,9 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Nature And Animal");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Nature And Animal");
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
                     panel_Def_templates.Controls.Clear();
@@ -752,9 +762,10 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Sports");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Sports");
 
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     flowLayoutPanel_Temp_IMG.Controls.Clear();
                     panel_Def_templates.Controls.Clear();
@@ -822,8 +833,9 @@ namespace Logodesignfinal
                     PictureBox[] p = new PictureBox[6];
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-                    string pathdir = Path.Combine(executableLocation, @"Images\Wedding");
+                    string pathdir = Path.Combine(executableLocation, "Images", "Wedding");
                     files = Directory.GetFiles(pathdir);
+                    Array.Sort(files, StringComparer.OrdinalIgnoreCase);
                     flowLayoutPanel1.Controls.Clear();
                     panel_Def_templates.Controls.Clear();
                     button8.Visible = false;
@@ -898,7 +910,7 @@ namespace Logodesignfinal
 
                     string executableLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                     string projectLocation = executableLocation;
-                    string path = Path.Combine(projectLocation, @"Templates\Custom");
+                    string path = Path.Combine(projectLocation, "Templates", "Custom");
 
                     // An empty folder goes to the else branch, which shows a message and returns
                     // to the first category. A missing folder throws, and the catch below reports
@@ -908,7 +920,7 @@ namespace Logodesignfinal
                     if (tempdir.Length > 0)
                     {
 
-                        string pathdir1 = Path.Combine(projectLocation, "Templates\\Custom");
+                        string pathdir1 = Path.Combine(projectLocation, "Templates", "Custom");
 
                         // The folder is read again with the same path, so files holds the list the
                         // loop runs over. The PictureBox array is sized to match, so there is no

@@ -165,8 +165,8 @@ namespace Logodesignfinal
 
 
                             // The dialog is hidden before the main canvas is rebuilt, so the
-                            // rebuild happens on the main window. In this branch the dialog is
-                            // hidden but not closed.
+                            // rebuild happens on the main window. The dialog is closed at the end
+                            // of the branch.
                             this.Hide();
                             // The main canvas is cleared first so the loaded controls are not
                             // added on top of the old design.
@@ -241,6 +241,7 @@ namespace Logodesignfinal
                             // The preview controls in the dialog are removed once their design has
                             // been moved to the main canvas.
                             flowLayoutPanel1.Controls.Clear();
+                            this.Close();
                         }
                         else if (this.panel3.Visible == true)
                         {

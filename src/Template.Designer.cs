@@ -12,6 +12,8 @@ namespace Logodesignfinal
             try
             {
                 c = (Control)sender;
+                // button2 opens the template of the last clicked tile.
+                lost_fty = c;
                 c.BackColor = SystemColors.HotTrack;
                 Control control2;
                 string filename;

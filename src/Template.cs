@@ -57,14 +57,13 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_0")
 				{
 					// The path is resolved against the folder of the executing assembly, not the
-					// working directory, so the bg folder must sit beside the program file. The
-					// backslash separator assumes Windows paths.
+					// working directory, so the bg folder must sit beside the program file.
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 					// Thumbnail names map to files unevenly. ItemNum_0 loads bg1.png and
 					// ItemNum_10 loads bg2.png, while every other ItemNum_n loads bg(n+10).png.
 					// For example, ItemNum_5 gives bg15.png and ItemNum_48 gives bg58.png. A name
 					// that matches no block loads nothing.
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg1.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg1.png");
 					
 					if(use_default)
 					{
@@ -87,7 +86,7 @@ namespace Logodesignfinal
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 					// From ItemNum_1 to ItemNum_9 the file number is the item number plus 10, so
 					// this block and the next eight read bg11.png to bg19.png.
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg11.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg11.png");
 					
 					if(use_default)
 					{
@@ -103,7 +102,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_2")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg12.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg12.png");
 					
 					if(use_default)
 					{
@@ -119,7 +118,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_3")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg13.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg13.png");
 					
 					if(use_default)
 					{
@@ -135,7 +134,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_4")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg14.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg14.png");
 					
 					if(use_default)
 					{
@@ -151,7 +150,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_5")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg15.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg15.png");
 					
 					if(use_default)
 					{
@@ -167,7 +166,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_6")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg16.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg16.png");
 					
 					if(use_default)
 					{
@@ -183,7 +182,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_7")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg17.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg17.png");
 					
 					if(use_default)
 					{
@@ -199,7 +198,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_8")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg18.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg18.png");
 					
 					if(use_default)
 					{
@@ -215,7 +214,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_9")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg19.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg19.png");
 					
 					if(use_default)
 					{
@@ -233,7 +232,7 @@ namespace Logodesignfinal
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 					// This is the second exception to the n+10 rule: that rule would give
 					// bg20.png, but bg2.png is loaded here.
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg2.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg2.png");
 					
 					if(use_default)
 					{
@@ -251,7 +250,7 @@ namespace Logodesignfinal
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 					// The n+10 rule resumes here and holds through ItemNum_48, giving bg21.png to
 					// bg58.png.
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg21.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg21.png");
 					
 					if(use_default)
 					{
@@ -267,7 +266,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_12")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg22.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg22.png");
 					
 					if(use_default)
 					{
@@ -283,7 +282,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_13")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg23.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg23.png");
 					
 					if(use_default)
 					{
@@ -299,7 +298,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_14")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg24.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg24.png");
 					
 					if(use_default)
 					{
@@ -315,7 +314,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_15")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg25.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg25.png");
 					
 					if(use_default)
 					{
@@ -331,7 +330,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_16")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg26.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg26.png");
 					
 					if(use_default)
 					{
@@ -347,7 +346,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_17")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg27.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg27.png");
 					
 					if(use_default)
 					{
@@ -363,7 +362,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_18")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg28.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg28.png");
 					
 					if(use_default)
 					{
@@ -379,7 +378,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_19")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg29.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg29.png");
 					
 					if(use_default)
 					{
@@ -395,7 +394,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_20")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg30.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg30.png");
 					
 					if(use_default)
 					{
@@ -411,7 +410,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_21")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg31.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg31.png");
 					
 					if(use_default)
 					{
@@ -427,7 +426,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_22")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg32.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg32.png");
 					
 					if(use_default)
 					{
@@ -443,7 +442,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_23")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg33.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg33.png");
 					
 					if(use_default)
 					{
@@ -459,7 +458,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_24")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg34.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg34.png");
 					
 					if(use_default)
 					{
@@ -475,7 +474,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_25")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg35.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg35.png");
 					
 					if(use_default)
 					{
@@ -491,7 +490,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_26")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg36.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg36.png");
 					
 					if(use_default)
 					{
@@ -507,7 +506,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_27")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg37.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg37.png");
 					
 					if(use_default)
 					{
@@ -523,7 +522,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_28")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg38.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg38.png");
 					
 					if(use_default)
 					{
@@ -539,7 +538,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_29")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg39.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg39.png");
 					
 					if(use_default)
 					{
@@ -555,7 +554,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_30")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg40.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg40.png");
 					
 					if(use_default)
 					{
@@ -571,7 +570,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_31")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg41.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg41.png");
 					
 					if(use_default)
 					{
@@ -587,7 +586,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_32")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg42.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg42.png");
 					
 					if(use_default)
 					{
@@ -603,7 +602,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_33")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg43.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg43.png");
 					
 					if(use_default)
 					{
@@ -619,7 +618,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_34")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg44.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg44.png");
 					
 					if(use_default)
 					{
@@ -635,7 +634,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_35")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg45.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg45.png");
 					
 					if(use_default)
 					{
@@ -651,7 +650,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_36")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg46.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg46.png");
 					
 					if(use_default)
 					{
@@ -667,7 +666,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_37")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg47.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg47.png");
 					
 					if(use_default)
 					{
@@ -683,7 +682,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_38")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg48.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg48.png");
 					
 					if(use_default)
 					{
@@ -699,7 +698,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_39")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg49.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg49.png");
 					
 					if(use_default)
 					{
@@ -715,7 +714,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_40")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg50.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg50.png");
 					
 					if(use_default)
 					{
@@ -731,7 +730,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_41")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg51.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg51.png");
 					
 					if(use_default)
 					{
@@ -747,7 +746,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_42")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg52.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg52.png");
 					
 					if(use_default)
 					{
@@ -763,7 +762,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_43")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg53.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg53.png");
 					
 					if(use_default)
 					{
@@ -779,7 +778,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_44")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg54.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg54.png");
 					
 					if(use_default)
 					{
@@ -795,7 +794,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_45")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg55.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg55.png");
 					
 					if(use_default)
 					{
@@ -811,7 +810,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_46")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg56.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg56.png");
 					
 					if(use_default)
 					{
@@ -827,7 +826,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_47")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg57.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg57.png");
 					
 					if(use_default)
 					{
@@ -843,7 +842,7 @@ namespace Logodesignfinal
 				if(a.Name=="ItemNum_48")
 				{
 					exepath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-					string imagfilepath = System.IO.Path.Combine(exepath, @"bg\bg58.png");
+					string imagfilepath = System.IO.Path.Combine(exepath, "bg", "bg58.png");
 					
 					if(use_default)
 					{

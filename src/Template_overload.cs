@@ -18,7 +18,10 @@ namespace Logodesignfinal
         {
             InitializeComponent();
         }
-        private System.Drawing.Bitmap shapecurve()
+        /// <summary>
+        /// Renders the given canvas to a bitmap clipped to its outline (Template uses it too).
+        /// </summary>
+        internal static System.Drawing.Bitmap shapecurve(mypanel userpanel)
         {
             System.Drawing.Bitmap Croped = null;
             Bitmap mypanel1 = new Bitmap(userpanel.Width, userpanel.Height);
@@ -112,8 +115,8 @@ namespace Logodesignfinal
                 for (int i = 0; i < jpgdir.Length; i++)
                 {
                     userpanel.Controls.Clear();
-                    openuserdefine(jpgdir[i]);
-                    System.Drawing.Bitmap imobj = shapecurve();
+                    openuserdefine(jpgdir[i], userpanel);
+                    System.Drawing.Bitmap imobj = shapecurve(userpanel);
                     Bitmap[] mobj=new Bitmap[jpgdir.Length];
                     mobj[i] = (Bitmap)(new Bitmap(imobj,new Size(150,150)));
                     mybox[i] = new PictureBox();
@@ -158,7 +161,11 @@ namespace Logodesignfinal
             catch { }
         }
        
-        public void openuserdefine(string path)
+        /// <summary>
+        /// Reads a saved design (.dlc) into the given canvas: page settings and items, at saved
+        /// size. Template uses it for its previews too.
+        /// </summary>
+        public static void openuserdefine(string path, mypanel userpanel)
         {
             Stream openfileStream = null;
             try
@@ -399,6 +406,8 @@ namespace Logodesignfinal
                         userpanel.Wmode = item.watermmode;
                         userpanel.wateropacity = item.watermopacity;
                         userpanel.txtWaterMark = item.watermtext;
+                        userpanel.Originalwidth = item.originalwidth;
+                        userpanel.Originalheight = item.originalheight;
 
 
                     }

@@ -748,6 +748,79 @@ namespace Logodesignfinal
 
         protected override void OnPaint(PaintEventArgs pe)
         {
+            MonoTransparency.PaintBehind(this, pe.Graphics);
+            Graphics g = pe.Graphics;
+            int w = this.ClientSize.Width;
+            int h = this.ClientSize.Height;
+            if (w <= 0 || h <= 0 || string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+
+            using (StringFormat fmt = new StringFormat())
+            {
+                fmt.Alignment = _alignment;
+                fmt.LineAlignment = StringAlignment.Center;
+                if (!wraptext)
+                {
+                    fmt.FormatFlags |= StringFormatFlags.NoWrap;
+                }
+                // Laid out around the origin, then turned and moved to the centre.
+                using (GraphicsPath path = GetStringPath(text, g.DpiY, new RectangleF(-w / 2f, -h / 2f, w, h), this.Font, fmt))
+                {
+                    using (Matrix m = new Matrix())
+                    {
+                        m.Translate(w / 2f, h / 2f);
+                        m.Rotate((float)rotationAngle);
+                        path.Transform(m);
+                    }
+                    RectangleF bounds = path.GetBounds();
+                    if (bounds.Width <= 0 || bounds.Height <= 0)
+                    {
+                        return;
+                    }
+
+                    // One fill, in the precedence the properties page uses.
+                    int a = Math.Max(0, Math.Min(255, opacity));
+                    Brush fill;
+                    if (textusegrad)
+                    {
+                        using (GraphicsPath gp = new GraphicsPath())
+                        {
+                            gp.AddRectangle(bounds);
+                            PathGradientBrush pg = new PathGradientBrush(gp);
+                            pg.CenterColor = Color.FromArgb(_centercolor1.A * a / 255, _centercolor1);
+                            pg.SurroundColors = new Color[] { Color.FromArgb(_surroundcolor1.A * a / 255, _surroundcolor1) };
+                            fill = pg;
+                        }
+                    }
+                    else if (stylep)
+                    {
+                        fill = new HatchBrush(style, Color.FromArgb(forecolor.A * a / 255, forecolor), Color.FromArgb(backcolor.A * a / 255, backcolor));
+                    }
+                    else if (solidbr)
+                    {
+                        fill = new SolidBrush(Color.FromArgb(_solidcolor.A * a / 255, _solidcolor));
+                    }
+                    else if (backimage && image != null)
+                    {
+                        // The picture is stretched over the text's bounds.
+                        TextureBrush tb = new TextureBrush(image);
+                        tb.TranslateTransform(bounds.X, bounds.Y);
+                        tb.ScaleTransform(bounds.Width / image.Width, bounds.Height / image.Height);
+                        fill = tb;
+                    }
+                    else
+                    {
+                        fill = new SolidBrush(Color.FromArgb(this.ForeColor.A * a / 255, this.ForeColor));
+                    }
+                    using (fill)
+                    {
+                        g.FillPath(fill, path);
+                    }
+                }
+            }
         }
 
 

@@ -244,6 +244,39 @@ namespace Logodesignfinal
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
+            MonoTransparency.PaintBehind(this, e.Graphics);
+            Graphics g = e.Graphics;
+            int w = this.ClientSize.Width;
+            int h = this.ClientSize.Height;
+            if (w <= 0 || h <= 0)
+            {
+                return;
+            }
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            int a = Math.Max(0, Math.Min(255, opacity));
+            using (Pen p = new Pen(Color.FromArgb(color.A * a / 255, color), penwidth))
+            {
+                p.DashStyle = _borderstyle;
+                p.StartCap = _startcap;
+                p.EndCap = _endcap;
+                // The line runs across the whole box, kept half a pen inside its edges.
+                float m = penwidth / 2f;
+                switch (type)
+                {
+                    case linetype.horrizontal:
+                        g.DrawLine(p, m, h / 2f, w - m, h / 2f);
+                        break;
+                    case linetype.vertical:
+                        g.DrawLine(p, w / 2f, m, w / 2f, h - m);
+                        break;
+                    case linetype.diagonaldown:
+                        g.DrawLine(p, m, m, w - m, h - m);
+                        break;
+                    case linetype.diagonalup:
+                        g.DrawLine(p, m, h - m, w - m, m);
+                        break;
+                }
+            }
         }
         /// <summary>
         /// The constructor never calls this, so the Load handler is never attached.

@@ -163,6 +163,7 @@ namespace Logodesignfinal
                     Bitmap bmp = new Bitmap(copypanel.Width, copypanel.Height, PixelFormat.Format32bppArgb);
 
                     copypanel.DrawToBitmap(bmp, new Rectangle(0, 0, copypanel.Width, copypanel.Height));
+                    Draw_Child_Objects(copypanel, bmp);
 
                     if (mainpanel.Type == ShapeType1.Ellipse)
                     {
@@ -252,6 +253,7 @@ namespace Logodesignfinal
                         gs.InterpolationMode = InterpolationMode.HighQualityBicubic;
                         gs.DrawImage(bt, copypanel.Width, copypanel.Height);
                     }
+                    if (export_image_only) return;
                     Save_Image s = new Save_Image();
                     s.pictureBox1.Image = bt;
                     s.test_img = bt;
@@ -285,6 +287,16 @@ namespace Logodesignfinal
         }
 
         public void Make_Copy_Panel()
+        {
+            Make_Copy_Panel(mainpanel, copypanel);
+            Normalize_panel(copypanel);
+        }
+
+        /// <summary>
+        /// Copies the items and page settings of mainpanel into copypanel. The Template window
+        /// passes its own preview and copy panels.
+        /// </summary>
+        public static void Make_Copy_Panel(mypanel mainpanel, mypanel copypanel)
         {
             copypanel.Controls.Clear();
 
@@ -333,6 +345,7 @@ namespace Logodesignfinal
                     n1.Locked = ((OrientedTextLabel)ctrlelement).Locked;
                     n1.TabIndex = ((OrientedTextLabel)ctrlelement).TabIndex;
                     n1.alignment = ((OrientedTextLabel)ctrlelement).alignment;
+                    n1.Visible = ctrlelement.Visible;
 
 
                     copypanel.Controls.Add(n1);
@@ -388,6 +401,7 @@ namespace Logodesignfinal
                     n2.Locked = ((labeltransparent)ctrlelement).Locked;
                     n2.TabIndex = ((labeltransparent)ctrlelement).TabIndex;
                     n2.originalfont = ((labeltransparent)ctrlelement).originalfont;
+                    n2.Visible = ctrlelement.Visible;
                     if (n2.originalfont != null)
                         n2.widhgh = (int)((labeltransparent)ctrlelement).originalfont.Size;
                     else
@@ -434,6 +448,7 @@ namespace Logodesignfinal
               
                     temp.Startangle = ((Shape)ctrlelement).Startangle;
                     temp.Sweepangle = ((Shape)ctrlelement).Sweepangle;
+                    temp.Visible = ctrlelement.Visible;
                     copypanel.Controls.Add(temp);
 
                 }
@@ -464,6 +479,7 @@ namespace Logodesignfinal
                     pbtemp.TabIndex = ((picturebox1)ctrlelement).TabIndex;
                     pbtemp.Opacity = ((picturebox1)ctrlelement).Opacity;
                     pbtemp.Imagepath = ((picturebox1)ctrlelement).Imagepath;
+                    pbtemp.Visible = ctrlelement.Visible;
 
                     copypanel.Controls.Add(pbtemp);
 
@@ -488,6 +504,7 @@ namespace Logodesignfinal
                     lctemp.ZoomIndex1 = ((linecontrol)ctrlelement).ZoomIndex1;
                     lctemp.Locked = ((linecontrol)ctrlelement).Locked;
                     lctemp.TabIndex = ((linecontrol)ctrlelement).TabIndex;
+                    lctemp.Visible = ctrlelement.Visible;
 
 
                     copypanel.Controls.Add(lctemp);
@@ -595,8 +612,6 @@ namespace Logodesignfinal
             copypanel.dashstyle = mainpanel.dashstyle;
 
             copypanel.Invalidate();
-            if (toolStripComboBox_ZOOM.SelectedIndex!=3)
-            Normalize_panel(copypanel);
         }
     }
 }

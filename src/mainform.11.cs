@@ -51,6 +51,17 @@ namespace Logodesignfinal
                     toolStripButton_REDO.Enabled = true;
                     redoToolStripMenuItem.Enabled = true;
                     
+                    Restore_Design_Items(formundoelements);
+                }
+        }
+
+        /// <summary>
+        /// Rebuilds the items of a snapshot or saved design on mainpanel, scaled from each item's
+        /// saved zoom to the zoom now selected, and wires them. Used by doundo and open.
+        /// </summary>
+        private void Restore_Design_Items(List<serialization> formundoelements)
+        {
+                {
                     #region doundo
 
                     // The branches below are separate ifs on distinct literals, so at most one

@@ -93,7 +93,7 @@ namespace Logodesignfinal
                 this.Create_Control_Menu_List();
                 // bringfronttabindex runs after the control is added to mainpanel, so the panel's
                 // control list already includes it when the index is worked out.
-                this.ctrl.TabIndex = this.bringfronttabindex(this.mainpanel);
+                this.ctrl.TabIndex = bringfronttabindex(this.mainpanel);
                 this.ctrl.BringToFront();
                 this.Visible = true;
                 this.undo();
@@ -104,6 +104,7 @@ namespace Logodesignfinal
                 this.ctrl.DoubleClick += new System.EventHandler(this.control_Doubleclick);
                 this.ctrl.MouseUp += new MouseEventHandler(this.control_mouseup);
                 this.ctrl.Resize += new System.EventHandler(this.control_resize);
+                this.ctrl.MouseMove += new MouseEventHandler(this.control_MouseMove);
 
         }
 
@@ -172,7 +173,7 @@ namespace Logodesignfinal
             a.Location = new System.Drawing.Point((this.mainpanel.Width - a.Width) / 2, (this.mainpanel.Height - a.Height) / 2);
             this.mainpanel.Controls.Add(a);
             this.Create_Control_Menu_List();
-            a.TabIndex = this.bringfronttabindex(this.mainpanel);
+            a.TabIndex = bringfronttabindex(this.mainpanel);
             a.BringToFront();
             this.mainpanel.Invalidate();
             this.undo();
@@ -1029,7 +1030,7 @@ namespace Logodesignfinal
             this.pb.WireControl(shape);
             this.mainpanel.Controls.Add(shape);
             this.Create_Control_Menu_List();
-            shape.TabIndex = this.bringfronttabindex(this.mainpanel);
+            shape.TabIndex = bringfronttabindex(this.mainpanel);
             shape.BringToFront();
             this.mainpanel.Invalidate();
             this.addedcontrol = true;
@@ -1038,6 +1039,7 @@ namespace Logodesignfinal
             shape.DoubleClick += new System.EventHandler(this.control_Doubleclick);
             shape.MouseUp += new MouseEventHandler(this.control_mouseup);
             shape.MouseMove += new MouseEventHandler(this.control_MouseMove);
+            shape.Resize += new System.EventHandler(this.control_resize);
             this.undo();
         }
     }

@@ -258,11 +258,24 @@ namespace Logodesignfinal
                 // exist yet, and that error is only logged.
                 this.Invoke((MethodInvoker)delegate
                 {
+                    // The first ten items are the fixed commands; the select entries follow them,
+                    // in the order of Menu_ctrl_List.
+                    ToolStripItemCollection items = on_which_side.ContextMenuStrip.Items;
+                    while (items.Count > 10)
+                        items.RemoveAt(10);
+                    Menu_ctrl_List.Clear();
                     for (int i = 0; i < on_which_side.Controls.Count; i++)
                     {
-                        string str2 = "Select " + on_which_side.Controls[i].Name;
+                        // Plain labels are the pickbox's handles, not design objects.
+                        if (on_which_side.Controls[i].GetType() == typeof(Label))
+                            continue;
+                        string str2 = "Select " + (on_which_side.Controls[i].Name != "" ? on_which_side.Controls[i].Name : (Menu_ctrl_List.Count + 1) + ". " + on_which_side.Controls[i].GetType().Name);
                         Control mainpanelctrl = on_which_side.Controls[i];
+                        items.Add(new ToolStripMenuItem(str2) { Name = str2 });
+                        Menu_ctrl_List.Add(mainpanelctrl);
                     }
+                    on_which_side.ContextMenuStrip.ItemClicked -= Select_control_menuItem_Click;
+                    on_which_side.ContextMenuStrip.ItemClicked += Select_control_menuItem_Click;
                 });
             }
             catch(Exception er)

@@ -1305,6 +1305,7 @@ namespace Logodesignfinal
                             trackBar7.Value = (int)(tl.Opacity / 2.55);
 
                             checkBox9.Checked = tl.borderneed;
+                            comboBox1.Enabled = numericUpDown8.Enabled = button6.Enabled = checkBox9.Checked;
                             // A transparent border colour leaves textBox26 showing the previous
                             // swatch.
                             if (tl.BorderColor != Color.Transparent)
@@ -1330,7 +1331,7 @@ namespace Logodesignfinal
                             comboBox1.Text = tl.BorderStyle1.ToString();
                             numericUpDown8.Value = tl.BorderWidth;
 
-                            // comboBox12 lists Center, Near, Far in that order, which is not the
+                            // comboBox12 lists Center, Far, Near in that order, which is not the
                             // numeric order of StringAlignment (Near 0, Center 1, Far 2). That is
                             // why each value is mapped by hand instead of cast to an index. The
                             // items in comboBox12 must stay in this order.
@@ -1340,24 +1341,24 @@ namespace Logodesignfinal
                             }
                             if (tl.alignment == StringAlignment.Near)
                             {
-                                comboBox12.SelectedIndex = 1;
+                                comboBox12.SelectedIndex = 2;
                             }
                             if (tl.alignment == StringAlignment.Far)
                             {
-                                comboBox12.SelectedIndex = 2;
+                                comboBox12.SelectedIndex = 1;
                             }
-                            // comboBox13 uses the same Center, Near, Far order as comboBox12.
+                            // comboBox13 uses the same Center, Far, Near order as comboBox12.
                             if (tl.linealignment == StringAlignment.Center)
                             {
                                 comboBox13.SelectedIndex = 0;
                             }
                             if (tl.linealignment == StringAlignment.Near)
                             {
-                                comboBox13.SelectedIndex = 1;
+                                comboBox13.SelectedIndex = 2;
                             }
                             if (tl.linealignment == StringAlignment.Far)
                             {
-                                comboBox13.SelectedIndex = 2;
+                                comboBox13.SelectedIndex = 1;
                             }
                             // allow is false only while the wrap and shrink check boxes are set
                             // from the element. Any handler that tests it sees false for these two
@@ -1917,7 +1918,7 @@ namespace Logodesignfinal
                             textBox42.Text = wl.imagepath;
                         }
 
-                        // comboBox17 uses the same Center, Near, Far index order as the text
+                        // comboBox17 uses the same Center, Far, Near index order as the text
                         // label's alignment combo.
                         if (wl.alignment == StringAlignment.Center)
                         {
@@ -1925,11 +1926,11 @@ namespace Logodesignfinal
                         }
                         if (wl.alignment == StringAlignment.Near)
                         {
-                            comboBox17.SelectedIndex = 1;
+                            comboBox17.SelectedIndex = 2;
                         }
                         if (wl.alignment == StringAlignment.Far)
                         {
-                            comboBox17.SelectedIndex = 2;
+                            comboBox17.SelectedIndex = 1;
                         }
                         // allow is false only while checkBox13 is set from the element. comboBox17
                         // is explicitly enabled when wrapping is on. When wrapping is off, its

@@ -306,8 +306,6 @@ namespace Logodesignfinal
 			// corner at the origin.
 			this.Size = new System.Drawing.Size(Screen.PrimaryScreen.WorkingArea.Width, Screen.PrimaryScreen.WorkingArea.Height - 5);
 			this.Location = new System.Drawing.Point(0, 0);
-			this.comboBox4.Text = "BackwardDiagonal";
-			this.comboBox6.Text = "BackwardDiagonal";
 			this.comboBox14.SelectedIndex = 3;
 			this.panel7.Controls.Add(this.mainpanel);
 			// Swatch images are read from a "bg" folder next to the executable. GetFiles throws if
@@ -337,6 +335,9 @@ namespace Logodesignfinal
 			this.FillHatchStyles(this.comboBox4);
 			this.FillHatchStyles(this.comboBox6);
 			this.FillHatchStyles(this.comboBox16);
+			// The default style is chosen once the lists are filled.
+			this.comboBox4.Text = "BackwardDiagonal";
+			this.comboBox6.Text = "BackwardDiagonal";
 			this.Hide_RHS_Prop_Panel();
 			this.comboBox11.SelectedIndex = 0;
 			// Runs before the rulers are set up and before mainpanel is hidden, so the start state

@@ -203,8 +203,8 @@ namespace Logodesignfinal
                         // The current zoom index is stored on the object before CopyCtrl2ClipBoard
                         // runs, so the clipboard copy carries it.
                         tempp.ZoomIndex = toolStripComboBox_ZOOM.SelectedIndex;
-                        // A locked object only gets a message here. Lines 259 and 260 still run
-                        // for it afterwards.
+                        // A locked object only gets a message here and stays on mainpanel, which
+                        // ends the cut below.
                         if (tempp.Locked)
                         { MessageBox.Show("Please Unlock the object"); }
                         else
@@ -294,6 +294,9 @@ namespace Logodesignfinal
                         }
                     }
 
+                    // A locked object is still on mainpanel: it is neither copied nor removed.
+                    if (this.mainpanel.Controls.Contains(selectedcontrol))
+                        return;
                     // This line runs for every selected control, whichever type branches above
                     // matched.
                     ControlFactory.CopyCtrl2ClipBoard(selectedcontrol);

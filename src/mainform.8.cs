@@ -14,11 +14,13 @@ namespace Logodesignfinal
         /// is moved.
         /// </summary>
         public System.Windows.Forms.Control selectedcontrol;
+#if OTHER_UI // declared with its initializer in mainform.5.cs
         /// <summary>
         /// The canvas whose child controls are reordered. Its Controls collection holds the objects
         /// scanned for tab indices.
         /// </summary>
         public mypanel mainpanel;
+#endif
         #region copy objects
 
         private void copyObjectToolStripMenuItem_Click(object sender, EventArgs e)

@@ -141,6 +141,7 @@ namespace Logodesignfinal
                                     mainpanel.Watermark = false;
                                     mainpanel.txtWaterMark = "Your Name " + (char)169 + " " + DateTime.Now.Year + ", All Rights Reserved";
                                     mainpanel.waterfont = new System.Drawing.Font("Microsoft Sans Serif", 8, FontStyle.Regular);
+                                    mainpanel.waterf = new System.Drawing.Font("Microsoft Sans Serif", 8, FontStyle.Regular);
                                     mainpanel.watercolor = Color.Black;
                                     mainpanel.Cursor = Cursors.Default;
 
@@ -217,6 +218,7 @@ namespace Logodesignfinal
                                 mainpanel.Watermark = false;
                                 mainpanel.txtWaterMark = "Your Name " + (char)169 + " " + DateTime.Now.Year + ", All Rights Reserved";
                                 mainpanel.waterfont = new System.Drawing.Font("Microsoft Sans Serif", 8, FontStyle.Regular);
+                                mainpanel.waterf = new System.Drawing.Font("Microsoft Sans Serif", 8, FontStyle.Regular);
                                 mainpanel.watercolor = Color.Black;
                                 mainpanel.Cursor = Cursors.Default;
 
@@ -601,7 +603,8 @@ namespace Logodesignfinal
                         result1 = System.Windows.Forms.MessageBox.Show("Do you want to save changes before opening a new document?", Program.SOFTWARE_NAME, System.Windows.Forms.MessageBoxButtons.YesNoCancel, System.Windows.Forms.MessageBoxIcon.Question);
                         if (result1 == System.Windows.Forms.DialogResult.Yes)
                         {
-                            save();
+                            savingpanel();
+                            if (saved) open2();
                         }
                         if (result1 == System.Windows.Forms.DialogResult.No)
                         {
@@ -623,7 +626,7 @@ namespace Logodesignfinal
                 }
             }
             catch (Exception) { }
-            enablebuttontrue();
+            enablebuttons();
         }
     }
 }

@@ -197,7 +197,9 @@ namespace Logodesignfinal
         private Label label119;
         private ComboBox comboBox16;
         private RadioButton radioButton39;
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         private TextBox textBox42;
+#endif
         private Label label120;
         private Button button49;
         private Label label121;
@@ -588,7 +590,9 @@ namespace Logodesignfinal
         /// </summary>
         Bitmap img = null;                //to store image
 
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         public Control selectedcontrol;   //selected Control
+#endif
 
        
 
@@ -664,6 +668,7 @@ namespace Logodesignfinal
 
         #endregion
         #region mainform
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         /// <summary>
         /// Wiring is done after InitializeComponent, because the controls exist only from then on.
         /// </summary>
@@ -755,12 +760,14 @@ namespace Logodesignfinal
             
               
         }
+#endif
         #endregion
         
         #endregion
 
         #region menu 1.1 **************************************************** file
         #region new
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         /// <summary>
         /// d and filetab are reset before the shared new-project routine runs.
         /// </summary>
@@ -836,8 +843,10 @@ namespace Logodesignfinal
             this.Text = "ELTETIX LOGO Designer - Untitled";
                       
         }
+#endif
          #endregion
         #region open
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         /// <summary>
         /// Prompts to save only when the project was saved at least once (savedonce), its content
         /// differs and saved is false. The prompt comes before the file dialog, so cancelling the
@@ -880,21 +889,26 @@ namespace Logodesignfinal
 		    
 		    }
 		}
+#endif
         #endregion
         #region close
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         private void closeToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             // Modal. This handler waits until Form2 closes and does nothing to the canvas itself.
             Form2 f2 = new Form2();
             f2.ShowDialog();
         }
+#endif
 
         #endregion
         #region save project
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         private void saveDesignLogToolStripMenuItem_Click(object sender, EventArgs e)
         {
             save();
         }
+#endif
 
         /// <summary>
         /// An empty string gives null. Image.FromFile keeps the file open until the returned Image
@@ -921,6 +935,7 @@ namespace Logodesignfinal
         }
         #endregion
         #region save image
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         private void saveImageToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The selection is cleared and label properties unchecked before the canvas is
@@ -975,8 +990,10 @@ namespace Logodesignfinal
 		    }
 
         }
+#endif
         #endregion
         #region export project to pdf
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         private void exportToPdfToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             
@@ -1071,10 +1088,12 @@ namespace Logodesignfinal
                    
 
         }
+#endif
         #endregion
         #region export project to image
         private void exportToImageToolStripMenuItem_Click(object sender, EventArgs e)
         {
+#if OTHER_UI // another window's export; this window exports through exporttoimage()
             
             {
                  selectedcontrol = null;
@@ -1158,6 +1177,9 @@ namespace Logodesignfinal
                     MessageBox.Show("An Error ouccured " + ex.Message);
                 }
             }
+#else
+            exporttoimage();
+#endif
         }
         #endregion
         #region print project to printer
@@ -1179,6 +1201,7 @@ namespace Logodesignfinal
             }
         }
 
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         private void insertImageToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
@@ -1267,13 +1290,14 @@ namespace Logodesignfinal
             #endregion
 
         }
+#endif
 
         //snapshot
         private void insertShapesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The screenshot handler is called with null sender and args, so it must not rely on
             // either.
-            addScreenshotToolStripMenuItem2_Click(null, null);
+            toolStripButton22_Click_1(null, null);
         }
 
         /// <summary>
@@ -1309,6 +1333,7 @@ namespace Logodesignfinal
             }
         }
 
+#if OTHER_UI // another window's version; this window builds its own copy (see README)
         private void aboutUsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The resource base name is built from Form2.selc and Form2.lang. If no such resource
@@ -1323,6 +1348,7 @@ namespace Logodesignfinal
 
 
         }
+#endif
 
         
         #endregion
@@ -1333,7 +1359,7 @@ namespace Logodesignfinal
         #endregion
 
 
-        private void buyNowToolStripMenuItem_Click(object sender, EventArgs e)
+        private void buyNowToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             // On .NET Framework, UseShellExecute defaults to true, so the shell opens this web
             // address in the default browser.

@@ -348,6 +348,25 @@ namespace Logodesignfinal
 			ctrl1.Location = new Point(this.x1, this.y1);
 			// Rulers are updated after the canvas has its new size and place.
 			this.rularsize();
+			bringnewsize_items(ctrl1, sizes);
+			if (this.mainpanel.Watermark)
+			{
+				// The watermark font is scaled from its current size, like the label fonts.
+				this.mainpanel.waterfont = new Font(this.mainpanel.waterfont.FontFamily, this.mainpanel.waterfont.Size * (float)sizes, this.mainpanel.waterfont.Style);
+			}
+			// Scroll is reset before layout so the newly placed canvas is shown from its top-left
+			// corner.
+			this.panel7.VerticalScroll.Value = 0;
+			this.panel7.HorizontalScroll.Value = 0;
+			this.panel7.PerformLayout();
+		}
+
+		/// <summary>
+		/// Moves and scales the items of a canvas by the given factor (the item part of
+		/// bringnewsize1; the Template window uses it for its previews).
+		/// </summary>
+		internal static void bringnewsize_items(Control ctrl1, double sizes)
+		{
 			foreach (Control control in ctrl1.Controls)
 			{
 				checked
@@ -387,22 +406,12 @@ namespace Logodesignfinal
 					if (control is WordArt)
 					{
 						control.Font = new Font(control.Font.FontFamily, control.Font.Size * (float)sizes, control.Font.Style);
-						Graphics graphics = base.CreateGraphics();
+						Graphics graphics = ctrl1.CreateGraphics();
 						SizeF sizeF = graphics.MeasureString(control.Text, control.Font);
 						control.Size = new Size(Convert.ToInt32((double)control.Width * sizes), Convert.ToInt32((double)control.Height * sizes));
 					}
 				}
 			}
-			if (this.mainpanel.Watermark)
-			{
-				// The watermark font is scaled from its current size, like the label fonts.
-				this.mainpanel.waterfont = new Font(this.mainpanel.waterfont.FontFamily, this.mainpanel.waterfont.Size * (float)sizes, this.mainpanel.waterfont.Style);
-			}
-			// Scroll is reset before layout so the newly placed canvas is shown from its top-left
-			// corner.
-			this.panel7.VerticalScroll.Value = 0;
-			this.panel7.HorizontalScroll.Value = 0;
-			this.panel7.PerformLayout();
 		}
 
 		/// <summary>
@@ -602,7 +611,7 @@ namespace Logodesignfinal
 				this.Create_Control_Menu_List();
 				// The tab index is assigned after the control list is rebuilt and the label is
 				// added, so it ranks above the existing items.
-				labeltransparent.TabIndex = this.bringfronttabindex(this.mainpanel);
+				labeltransparent.TabIndex = bringfronttabindex(this.mainpanel);
 				labeltransparent.BringToFront();
 				this.mainpanel.Refresh();
 				this.undo();

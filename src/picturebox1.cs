@@ -240,10 +240,89 @@ namespace Logodesignfinal
             base.OnResize(e);
         }
 
+        /// <summary>
+        /// backgroundImage is the picture as shown, already rebuilt by mainform with the colour
+        /// adjustments, opacity and rotation. Only when it is missing is the untouched Image drawn,
+        /// and then Opacity and RotationAngle are applied here.
+        /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
+            MonoTransparency.PaintBehind(this, e.Graphics);
+            Graphics g = e.Graphics;
+            int w = this.ClientSize.Width;
+            int h = this.ClientSize.Height;
+            if (w <= 0 || h <= 0)
+            {
+                return;
+            }
+            Image img = backgroundimage;
+            bool raw = false;
+            if (img == null)
+            {
+                img = image;
+                raw = true;
+            }
+            if (img != null)
+            {
+                GraphicsState state = g.Save();
+                // Mirrored edge pixels keep a stretched picture from fading out at its border.
+                ImageAttributes ia = new ImageAttributes();
+                ia.SetWrapMode(WrapMode.TileFlipXY);
+                if (raw)
+                {
+                    if (rotationAngle != 0)
+                    {
+                        g.TranslateTransform(w / 2f, h / 2f);
+                        g.RotateTransform((float)rotationAngle);
+                        g.TranslateTransform(-w / 2f, -h / 2f);
+                    }
+                    if (opacity < 1.0f)
+                    {
+                        ColorMatrix cm = new ColorMatrix();
+                        cm.Matrix33 = Math.Max(0f, opacity);
+                        ia.SetColorMatrix(cm);
+                    }
+                }
+                Rectangle dest = new Rectangle(0, 0, w, h);
+                switch (this.BackgroundImageLayout)
+                {
+                    case ImageLayout.None:
+                        dest = new Rectangle(0, 0, img.Width, img.Height);
+                        break;
+                    case ImageLayout.Center:
+                        dest = new Rectangle((w - img.Width) / 2, (h - img.Height) / 2, img.Width, img.Height);
+                        break;
+                    case ImageLayout.Zoom:
+                        float k = Math.Min((float)w / img.Width, (float)h / img.Height);
+                        int zw = (int)(img.Width * k);
+                        int zh = (int)(img.Height * k);
+                        dest = new Rectangle((w - zw) / 2, (h - zh) / 2, zw, zh);
+                        break;
+                }
+                if (this.BackgroundImageLayout == ImageLayout.Tile)
+                {
+                    using (TextureBrush tb = new TextureBrush(img, new Rectangle(0, 0, img.Width, img.Height), ia))
+                    {
+                        g.FillRectangle(tb, 0, 0, w, h);
+                    }
+                }
+                else
+                {
+                    g.DrawImage(img, dest, 0, 0, img.Width, img.Height, GraphicsUnit.Pixel, ia);
+                }
+                ia.Dispose();
+                g.Restore(state);
+            }
 
-
+            if (frame && _borderwidth > 0)
+            {
+                using (Pen p = new Pen(_bordercolor, _borderwidth))
+                {
+                    p.DashStyle = _borderstyle;
+                    float half = _borderwidth / 2f;
+                    g.DrawRectangle(p, half, half, w - _borderwidth, h - _borderwidth);
+                }
+            }
         }
     }
 }
