@@ -26,6 +26,7 @@ namespace Logodesignfinal
             System.Drawing.Bitmap Croped = null;
             Bitmap mypanel1 = new Bitmap(userpanel.Width, userpanel.Height);
             userpanel.DrawToBitmap(mypanel1, new Rectangle(0, 0, userpanel.Width, userpanel.Height));
+            mainform.Draw_Child_Objects(userpanel, mypanel1);
             if (userpanel.Type == ShapeType1.Ellipse)
             {
                 //Set Image dimensions

@@ -157,6 +157,8 @@ namespace Logodesignfinal
                             
                             textlabel.TabIndex = prop.tabindex;
 
+                            textlabel.alignment = prop.stringalign;
+
             
                             //zoom based on zoomscale
                             if (this.toolStripComboBox_ZOOM.SelectedIndex == 0)
@@ -1908,6 +1910,7 @@ namespace Logodesignfinal
                             picture.BorderColor = prop.BorderColor;
                             picture.Visible = prop.visible;
                             picture.Locked = prop.Locked;
+                            picture.Opacity = prop.imageopacity;
 
                        picture.ZoomIndex = prop.Zoomingindex;
 
@@ -2923,6 +2926,8 @@ namespace Logodesignfinal
 
                    word.alignment = prop.stringalign;
 
+                   word.RotationAngle = prop.rotateangle;
+
                     //zoom based on zoomscale
                             if (this.toolStripComboBox_ZOOM.SelectedIndex == 0)
                             {
@@ -3460,8 +3465,8 @@ namespace Logodesignfinal
                             // only the control's Size and Location, not the shapes it holds.
                             signature.Drawnshapes = prop.Graphicsshapes;
 
-                          // Locked and TabIndex are not copied for freehand drawings, so they keep
-                          // the values a new Signature starts with.
+                          signature.Locked = prop.Locked;
+                          signature.TabIndex = prop.tabindex;
                           signature.ZoomIndex = prop.Zoomingindex;
 
 

@@ -110,6 +110,70 @@ namespace Logodesignfinal.Tests
             else ((Button)c).PerformClick();
         }
 
+        /// <summary>Clicks the button of a modal form (a message box's Yes, No, OK …) by its text.</summary>
+        public static void Press(Form f, string text)
+        {
+            foreach (Control c in All(f))
+            {
+                if (c is Button && c.Text.Replace("&", "") == text)
+                {
+                    ((Button)c).PerformClick();
+                    return;
+                }
+            }
+            throw new InvalidOperationException("no button " + text + " on " + f.Text);
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        /// <summary>
+        /// Starts the main window as the program does without a file argument; the welcome
+        /// dialog then makes a blank canvas of the given size in mm (or is closed when w is 0).
+        /// Message boxes are answered No/OK unless a test sets Answer itself.
+        /// </summary>
+        public static mainform Start(int w = 60, int h = 90)
+        {
+            typeof(mainform).Assembly.GetType("Logodesignfinal.Program").GetField("filename").SetValue(null, null);
+            Answer = f =>
+            {
+                if (f is WelcomeForm)
+                {
+                    if (w == 0) { CloseAll(f); return; }
+                    Get<NumericUpDown>(f, "numericUpDown_Width").Value = w;
+                    Get<NumericUpDown>(f, "numericUpDown_Height").Value = h;
+                    Click(f, "button_Create");
+                }
+                else
+                {
+                    Dismiss(f);
+                }
+            };
+            mainform m = new mainform();
+            m.Show();
+            Pump();
+            return m;
+        }
+
+        /// <summary>Answers a message box No (or OK) and cancels any other dialog.</summary>
+        public static void Dismiss(Form f)
+        {
+            foreach (string t in new[] { "No", "OK" })
+            {
+                foreach (Control c in All(f))
+                {
+                    if (c is Button && c.Text.Replace("&", "") == t) { ((Button)c).PerformClick(); return; }
+                }
+            }
+            CloseAll(f);
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 5; i++) Application.DoEvents();

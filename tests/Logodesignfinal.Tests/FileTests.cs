@@ -1,0 +1,333 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using iTextSharp.text.pdf;
+using Xunit;
+
+namespace Logodesignfinal.Tests
+{
+    public class FileTests
+    {
+        /// <summary>
+        /// Answers the topmost modal form: a file dialog takes the next of Files, a question box
+        /// (Yes/No/Cancel) the next of Buttons, other message boxes OK; the text of every message
+        /// box is kept in Asked. The export preview presses Save... once the tick has returned.
+        /// </summary>
+        class Dialogs
+        {
+            public readonly Queue<string> Files = new Queue<string>();
+            public readonly Queue<string> Buttons = new Queue<string>();
+            public readonly List<string> Asked = new List<string>();
+
+            public void Answer(Form ignored)
+            {
+                Form f = null;
+                foreach (Form o in Application.OpenForms)
+                {
+                    if (o.Modal && o.Visible) f = o;
+                }
+                if (f == null) return;
+                FileDialog fd = f.GetType().Name == "DialogForm" ? Ui.Get<CommonDialog>(f, "owner") as FileDialog : null;
+                if (fd != null)
+                {
+                    if (Files.Count == 0) { Ui.CloseAll(f); return; }
+                    Ui.Get<ComboBox>(fd, "fileNameComboBox").Text = Files.Dequeue();
+                    Ui.Click(fd, "openSaveButton");
+                }
+                else if (f.GetType().Name == "MessageBoxForm")
+                {
+                    Asked.Add(Ui.Get<string>(f, "msgbox_text"));
+                    MessageBoxButtons b = Ui.Get<MessageBoxButtons>(f, "msgbox_buttons");
+                    Ui.Press(f, b == MessageBoxButtons.OK ? "OK" : Buttons.Dequeue());
+                }
+                else if (f is Save_Image && !"pressed".Equals(f.Tag))
+                {
+                    f.Tag = "pressed";
+                    f.BeginInvoke((MethodInvoker)(() => Ui.Press(f, "Save...")));
+                }
+                else if (!(f is Save_Image))
+                {
+                    Ui.Dismiss(f);
+                }
+            }
+        }
+
+        static string Temp(string ext)
+        {
+            return Path.Combine(Path.GetTempPath(), "v5_" + Guid.NewGuid().ToString("N") + ext);
+        }
+
+        static T Item<T>(mainform m) where T : Control
+        {
+            foreach (Control c in m.mainpanel.Controls)
+            {
+                if (c is T) return (T)c;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A 60 x 90 mm design with a red rectangle at the top left and a blue text label at the
+        /// bottom, inserted from the Insert menu; dialogs are then answered by d.
+        /// </summary>
+        static mainform Design(Dialogs d)
+        {
+            mainform m = Ui.Start(60, 90);
+            Ui.Answer = d.Answer;
+            Ui.Click(m, "rectangleToolStripMenuItem");
+            Shape s = Item<Shape>(m);
+            s.solidbrush = true;
+            s.solidcolor = Color.Red;
+            s.Location = new Point(10, 10);
+            Ui.Click(m, "addTextToolStripMenuItem");
+            OrientedTextLabel t = Item<OrientedTextLabel>(m);
+            t.Text = "Logo";
+            t.ForeColor = Color.Blue;
+            t.Location = new Point(10, 260);
+            return m;
+        }
+
+        static bool Red(Color c)
+        {
+            return c.R > 200 && c.G < 60 && c.B < 60;
+        }
+
+        [Fact]
+        public void Saved_design_opens_again_with_its_items_and_page()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Design(d);
+                m.mainpanel.BackColor = Color.Yellow;
+                string file = Temp(".dlg");
+                d.Files.Enqueue(file);
+                Ui.Click(m, "toolStripButton_Save_As");
+                Assert.True(File.Exists(file));
+                Shape before = Item<Shape>(m);
+
+                d.Files.Enqueue(file);
+                Ui.Click(m, "openToolStripMenuItem1");
+                Shape s = Item<Shape>(m);
+                OrientedTextLabel t = Item<OrientedTextLabel>(m);
+                Assert.NotSame(before, s);
+                Assert.Equal(2, m.mainpanel.Controls.Count);
+                Assert.Equal(ShapeType.Rectangle, s.Type);
+                Assert.Equal(Color.Red.ToArgb(), s.solidcolor.ToArgb());
+                Assert.Equal(new Rectangle(10, 10, 100, 100), s.Bounds);
+                Assert.Equal("Logo", t.Text);
+                Assert.Equal(Color.Blue.ToArgb(), t.ForeColor.ToArgb());
+                Assert.Equal(14f, t.Font.Size);
+                Assert.Equal(new Point(10, 260), t.Location);
+                Assert.Equal(Color.Yellow.ToArgb(), m.mainpanel.BackColor.ToArgb());
+                Assert.Equal(60, m.mainpanel.Originalwidth);
+                Assert.True(m.mainpanel.Visible);
+                Assert.Equal(file, Ui.Get<string>(m, "path"));
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Design_saved_at_200_percent_opens_at_its_own_size()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Design(d);
+                Size page = m.mainpanel.Size;
+                m.toolStripComboBox_ZOOM.SelectedIndex = 5;
+                Assert.Equal(200, Item<Shape>(m).Width);
+                string file = Temp(".dlg");
+                d.Files.Enqueue(file);
+                Ui.Click(m, "saveDesignLogAsToolStripMenuItem");
+
+                d.Files.Enqueue(file);
+                Ui.Click(m, "openToolStripMenuItem1");
+                Assert.Equal(page, m.mainpanel.Size);
+                Assert.Equal(new Rectangle(10, 10, 100, 100), Item<Shape>(m).Bounds);
+                Assert.Equal(14f, Item<OrientedTextLabel>(m).Font.Size);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void File_given_to_the_program_opens_at_start()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Design(d);
+                string file = Temp(".dlg");
+                d.Files.Enqueue(file);
+                Ui.Click(m, "saveDesignLogAsToolStripMenuItem");
+                m.Dispose();
+
+                FieldInfoSetter.Filename(file);
+                try
+                {
+                    mainform n = new mainform();
+                    n.Show();
+                    Ui.Pump();
+                    Assert.True(n.mainpanel.Visible);
+                    Assert.Equal(Color.Red.ToArgb(), Item<Shape>(n).solidcolor.ToArgb());
+                    Assert.Equal("Logo", Item<OrientedTextLabel>(n).Text);
+                    Assert.Equal(file, Ui.Get<string>(n, "path"));
+                    Assert.True(n.toolStripButton_Save.Enabled);
+                    n.Dispose();
+                }
+                finally
+                {
+                    FieldInfoSetter.Filename(null);
+                }
+            });
+        }
+
+        static class FieldInfoSetter
+        {
+            public static void Filename(string f)
+            {
+                typeof(mainform).Assembly.GetType("Logodesignfinal.Program").GetField("filename").SetValue(null, f);
+            }
+        }
+
+        [Fact]
+        public void Close_asks_to_save_a_changed_design()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Design(d);
+                d.Buttons.Enqueue("Cancel");
+                Ui.Click(m, "closeToolStripMenuItem1");
+                Assert.Contains("save changes before closing", d.Asked[0]);
+                Assert.True(m.mainpanel.Visible);
+                Assert.Equal(2, m.mainpanel.Controls.Count);
+
+                string file = Temp(".dlg");
+                d.Buttons.Enqueue("Yes");
+                d.Files.Enqueue(file);
+                Ui.Click(m, "closeToolStripMenuItem1");
+                Assert.True(File.Exists(file));
+                Assert.False(m.mainpanel.Visible);
+                Assert.Equal(0, m.mainpanel.Controls.Count);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Yes_to_save_before_opening_saves_then_opens()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Design(d);
+                string other = Temp(".dlg");
+                d.Files.Enqueue(other);
+                Ui.Click(m, "saveDesignLogAsToolStripMenuItem");
+                m.Dispose();
+
+                m = Ui.Start(60, 90);
+                Ui.Answer = d.Answer;
+                Ui.Click(m, "circleToolStripMenuItem");
+                string mine = Temp(".dlg");
+                d.Buttons.Enqueue("Yes");
+                d.Files.Enqueue(mine);
+                d.Files.Enqueue(other);
+                Ui.Click(m, "openToolStripMenuItem1");
+                Assert.Contains("save changes before opening", d.Asked[1]);
+                Assert.True(File.Exists(mine));
+                Assert.Equal(ShapeType.Rectangle, Item<Shape>(m).Type);
+                Assert.Equal("Logo", Item<OrientedTextLabel>(m).Text);
+                Assert.Equal(other, Ui.Get<string>(m, "path"));
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Export_to_image_from_each_place_saves_every_object_in_the_asked_format()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Design(d);
+                string[] from = { "saveImageToolStripMenuItem", "toolStripButton_IMG", "toImageToolStripMenuItem", "exportToImageToolStripMenuItem" };
+                string[] ext = { ".png", ".jpg", ".bmp", ".gif" };
+                ImageFormat[] format = { ImageFormat.Png, ImageFormat.Jpeg, ImageFormat.Bmp, ImageFormat.Gif };
+                for (int i = 0; i < from.Length; i++)
+                {
+                    string file = Temp(ext[i]);
+                    d.Files.Enqueue(file);
+                    Ui.Click(m, from[i]);
+                    Assert.True(File.Exists(file), from[i]);
+                    using (Bitmap b = new Bitmap(file))
+                    {
+                        Assert.Equal(format[i].Guid, b.RawFormat.Guid);
+                        Assert.Equal(m.mainpanel.Size, b.Size);
+                        Assert.True(Red(b.GetPixel(30, 30)), from[i] + " " + b.GetPixel(30, 30));
+                        if (i == 0)
+                        {
+                            // The demo mark: grey over the white middle of the page.
+                            int grey = 0;
+                            for (int x = 0; x < b.Width; x++)
+                            {
+                                Color c = b.GetPixel(x, b.Height / 2);
+                                if (c.R < 235 && Math.Abs(c.R - c.G) < 8 && Math.Abs(c.G - c.B) < 8) grey++;
+                            }
+                            Assert.True(grey > 20, "demo mark " + grey);
+                            // The text label's blue.
+                            bool blue = false;
+                            for (int x = 10; x < 60; x++)
+                            {
+                                for (int y = 260; y < 290; y++)
+                                {
+                                    Color c = b.GetPixel(x, y);
+                                    if (c.B > 150 && c.R < 100 && c.G < 100) blue = true;
+                                }
+                            }
+                            Assert.True(blue, "text label");
+                        }
+                    }
+                }
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Export_to_pdf_from_each_place_gives_a_page_of_the_design_size_showing_it()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Design(d);
+                string[] from = { "exportToPdfToolStripMenuItem1", "toolStripButton_PDF", "toPdfToolStripMenuItem", "exportToPdfToolStripMenuItem" };
+                foreach (string item in from)
+                {
+                    string file = Temp(".pdf");
+                    d.Files.Enqueue(file);
+                    Ui.Click(m, item);
+                    Assert.True(File.Exists(file), item);
+                    PdfReader r = new PdfReader(file);
+                    iTextSharp.text.Rectangle page = r.GetPageSize(1);
+                    Assert.Equal(60 * 72 / 25.4, page.Width, 1);
+                    Assert.Equal(90 * 72 / 25.4, page.Height, 1);
+                    PdfDictionary xobjects = r.GetPageN(1).GetAsDict(PdfName.Resources).GetAsDict(PdfName.Xobject);
+                    PrStream image = null;
+                    foreach (PdfName key in xobjects.Keys)
+                    {
+                        image = (PrStream)PdfReader.GetPdfObject(xobjects.Get(key));
+                    }
+                    int w = image.GetAsNumber(PdfName.Width).IntValue;
+                    Assert.Equal(m.mainpanel.Width, w);
+                    byte[] rgb = PdfReader.GetStreamBytes(image);
+                    int at = (30 * w + 30) * 3;
+                    Assert.True(Red(Color.FromArgb(rgb[at], rgb[at + 1], rgb[at + 2])), item);
+                    r.Close();
+                }
+                m.Dispose();
+            });
+        }
+    }
+}
