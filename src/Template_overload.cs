@@ -205,6 +205,7 @@ namespace Logodesignfinal
                         textlabel.Centercolor1 = item.centertextcolor;
                         textlabel.Surroundcolor1 = item.surroundtextcolor;
                         textlabel.originalfont = item.originalfont;
+                        textlabel.ZoomIndex = item.Zoomingindex;
                         textlabel.Locked = item.Locked;
                         textlabel.TabIndex = item.tabindex;
                         userpanel.Controls.Add(textlabel);
@@ -282,6 +283,7 @@ namespace Logodesignfinal
                         shapeobj.BorderColor = item.BorderColor;
                         shapeobj.Opacity = item.opacity;
                         shapeobj.RotationAngle =item.Rotateangle;
+                        shapeobj.ZoomIndex = item.Zoomingindex;
                         shapeobj.Locked = item.Locked;
                         shapeobj.TabIndex = item.tabindex;
                         shapeobj.Startangle = item.strarang;
@@ -335,6 +337,7 @@ namespace Logodesignfinal
                         line1.startcap = item.startc;
                         line1.endcap = item.endc;
                         line1.Opacity = item.lopacity;
+                        line1.ZoomIndex1 = item.Zoomingindex;
 
                         line1.Locked = item.Locked;
                         line1.TabIndex = item.tabindex;
@@ -362,6 +365,7 @@ namespace Logodesignfinal
                         wordart1.bcimage = item.bimage;
                         wordart1.backgroundimage = item.backgroundimage;
                         wordart1.Visible = item.visible;
+                        wordart1.ZoomIndex = item.Zoomingindex;
                         wordart1.Locked = item.Locked;
                         wordart1.TabIndex = item.tabindex;
                         wordart1.originalfont = item.originalfont;
@@ -424,6 +428,7 @@ namespace Logodesignfinal
                         signature.pencilcolor = item.pencilcolor;
                         signature.pencilwidth = item.pencilwidth;
                         signature.Drawnshapes = item.Graphicsshapes;
+                        signature.ZoomIndex = item.Zoomingindex;
 
                         signature.Locked = item.Locked;
                         signature.TabIndex = item.tabindex;

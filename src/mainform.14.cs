@@ -24,6 +24,8 @@ namespace Logodesignfinal
             // window is off the screen when GetDesktopImage runs. Visible is set back only after
             // the new control is on the panel.
             this.Visible = false;
+            // Lets the hide reach the screen; under Mono the pause alone does not.
+            Application.DoEvents();
             System.Threading.Thread.Sleep(350);
             
                 this.undo();

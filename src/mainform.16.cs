@@ -335,6 +335,13 @@ namespace Logodesignfinal
         //-------------------------------------------- for Edit Tools(Cut, Copy, Delete)--------- 
         private void contextMenuStrip_Controls_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            // Windows opens the panel's menu before MouseClick, and panel_MouseClick's canvas menu
+            // replaces it; Mono opens it after, over the canvas menu, so it stays shut then.
+            if (contextMenuStrip_Canvas.Visible)
+            {
+                e.Cancel = true;
+                return;
+            }
 
             // With no selection, every edit action is disabled.
             if (selectedcontrol == null)

@@ -24,6 +24,8 @@ namespace Logodesignfinal
 		public mainform()
 		{
 			this.InitializeComponent();
+			// A resize with the handles ends on a handle, not on the object.
+			this.pb.HandleReleased += new MouseEventHandler(this.control_mouseup);
 		}
 
 		/// <summary>

@@ -479,6 +479,13 @@ namespace Logodesignfinal
             r1.Location = new System.Drawing.Point(mainpanel.Location.X, 0);
             r2.Size = new System.Drawing.Size(21, mainpanel.Height);
             r2.Location = new System.Drawing.Point(0, mainpanel.Location.Y + 25);
+            // The scales show the label's real units at the current zoom.
+            int zi = toolStripComboBox_ZOOM.SelectedIndex;
+            if (zi >= 0 && zi < ShapePropsZoomFactors.Length)
+            {
+                r1.ZoomFactor = ShapePropsZoomFactors[zi];
+                r2.ZoomFactor = ShapePropsZoomFactors[zi];
+            }
         }
 
         private void centercontrol()

@@ -105,29 +105,42 @@ namespace Logodesignfinal
         }
 
         /// <summary>
-        /// Inserts a picture chosen from a file, 100 x 100 before zoom scaling.
+        /// Asks for a picture file and returns a copy of its picture, or null when the dialog is
+        /// cancelled or the file is no picture (after saying so).
         /// </summary>
-        private void insertimage()
+        private Image choose_picture(out string file)
         {
+            file = null;
             OpenFileDialog file1 = new OpenFileDialog();
             file1.Filter = "All Supported Formats (*jpeg;*jpg;*png;*gif;*bmp;*tiff;*tif)|*.jpeg;*.jpg;*.png;*.gif;*.bmp;*.tiff;*.tif";
             if (file1.ShowDialog() != DialogResult.OK)
             {
-                return;
+                return null;
             }
-            this.insertimage(file1.FileName);
-        }
-
-        private void insertimage(string file)
-        {
-            Image img;
             try
             {
-                img = new Bitmap(Image.FromFile(file));
+                using (Image src = Image.FromFile(file1.FileName))
+                {
+                    file = file1.FileName;
+                    return new Bitmap(src);
+                }
             }
             catch (Exception)
             {
                 MessageBox.Show("Image is not valid", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Inserts a picture chosen from a file, 100 x 100 before zoom scaling.
+        /// </summary>
+        private void insertimage()
+        {
+            string file;
+            Image img = this.choose_picture(out file);
+            if (img == null)
+            {
                 return;
             }
             this.undo();
@@ -165,19 +178,39 @@ namespace Logodesignfinal
         }
 
         /// <summary>
-        /// Opens the properties tab of the double-clicked object.
+        /// Opens the properties tab of the double-clicked object. A drawing first takes a new
+        /// picture from a file, as label113 on its Drawing tab tells the user.
         /// </summary>
         private void control_Doubleclick(object sender, EventArgs e)
         {
             this.selectedcontrol = (Control)sender;
+            Signature s = sender as Signature;
+            if (s != null && !s.Locked)
+            {
+                string file;
+                Image img = this.choose_picture(out file);
+                if (img != null)
+                {
+                    this.undo();
+                    s.Image = img;
+                    s.Imagepath = file;
+                    this.undo();
+                    this.saved = false;
+                }
+            }
             this.Show_RHS_Properties();
         }
 
         /// <summary>
-        /// After the object was moved or resized with the handles: a snapshot for undo.
+        /// After the object was moved or resized with the handles: a snapshot for undo. A plain
+        /// click records none, so Undo still undoes the last change.
         /// </summary>
         private void control_mouseup(object sender, MouseEventArgs e)
         {
+            if (!pb.Changed)
+            {
+                return;
+            }
             this.undo();
             this.saved = false;
         }

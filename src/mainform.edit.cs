@@ -469,30 +469,17 @@ namespace Logodesignfinal
         /// </summary>
         private void insert_signature()
         {
-            OpenFileDialog file1 = new OpenFileDialog();
-            file1.Filter = "All Supported Formats (*jpeg;*jpg;*png;*gif;*bmp;*tiff;*tif)|*.jpeg;*.jpg;*.png;*.gif;*.bmp;*.tiff;*.tif";
-            if (file1.ShowDialog() != DialogResult.OK)
+            string file;
+            Image img = this.choose_picture(out file);
+            if (img == null)
             {
-                return;
-            }
-            Image img;
-            try
-            {
-                using (Image src = Image.FromFile(file1.FileName))
-                {
-                    img = new Bitmap(src);
-                }
-            }
-            catch (Exception)
-            {
-                MessageBox.Show("Image is not valid", "Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             this.undo();
             Signature s = new Signature();
             s.Size = new Size(100, 100);
             s.Image = img;
-            s.Imagepath = file1.FileName;
+            s.Imagepath = file;
             this.add_new_control(s);
         }
 

@@ -28,8 +28,25 @@ namespace Logodesignfinal
         /// </summary>
         private Label[] handles;
 
+        /// <summary>
+        /// Raised, with the selected control as sender, when the mouse is released on a handle
+        /// after the drag has resized the control. The release after a move reaches the
+        /// control's own MouseUp instead.
+        /// </summary>
+        public event MouseEventHandler HandleReleased;
+
+        /// <summary>
+        /// True once the drag that began with the last press on the selected control or on a
+        /// handle has moved or resized the control; a plain click leaves it false.
+        /// </summary>
+        public bool Changed
+        {
+            get { return changed; }
+        }
+
         private bool dragging = false;
         private int resizing = -1;
+        private bool changed = false;
         private Point startMouse;
         private Rectangle startBounds;
 
@@ -218,6 +235,7 @@ namespace Logodesignfinal
         {
             Control c = (Control)sender;
             SelectControl(c, e);
+            changed = false;
             if (e.Button != MouseButtons.Left || IsLocked(c))
             {
                 return;
@@ -244,6 +262,7 @@ namespace Logodesignfinal
             if (m_control.Location != newloc)
             {
                 m_control.Location = newloc;
+                changed = true;
                 PlaceHandles();
             }
         }
@@ -260,6 +279,7 @@ namespace Logodesignfinal
                 return;
             }
             resizing = (int)((Control)sender).Tag;
+            changed = false;
             startMouse = Control.MousePosition;
             startBounds = m_control.Bounds;
         }
@@ -308,6 +328,7 @@ namespace Logodesignfinal
             if (m_control.Bounds != nb)
             {
                 m_control.Bounds = nb;
+                changed = true;
                 PlaceHandles();
             }
         }
@@ -315,6 +336,10 @@ namespace Logodesignfinal
         private void handle_MouseUp(object sender, MouseEventArgs e)
         {
             resizing = -1;
+            if (changed && m_control != null && HandleReleased != null)
+            {
+                HandleReleased(m_control, e);
+            }
         }
     }
 }

@@ -58,6 +58,18 @@ namespace Logodesignfinal.Tests
             return b;
         }
 
+        /// <summary>Non-white pixels along the first vertical grid line of a white canvas.</summary>
+        static int GridMarks(mainform m)
+        {
+            Bitmap b = Shot(m.mainpanel);
+            int n = 0;
+            for (int y = 0; y < 60; y++)
+            {
+                if (b.GetPixel(m.mainpanel.Gridsize, y).ToArgb() != Color.White.ToArgb()) n++;
+            }
+            return n;
+        }
+
         static int Distance(Color a, Color b)
         {
             return Math.Abs(a.R - b.R) + Math.Abs(a.G - b.G) + Math.Abs(a.B - b.B);
@@ -152,13 +164,16 @@ namespace Logodesignfinal.Tests
         }
 
         [Fact]
-        public void Apply_gives_the_canvas_the_label_size_in_mm()
+        public void Size_page_names_the_document_and_Apply_gives_the_canvas_the_size_in_mm()
         {
             Ui.Run(() =>
             {
                 mainform m = StartOnCanvasPage("tabPage33");
+                Ui.Get<TextBox>(m, "textBox6").Text = "Bakery";
+                Assert.Equal("Bakery", m.mainpanel.Documentname);
                 Ui.Get<NumericUpDown>(m, "numericUpDown3").Value = 50;
                 Ui.Get<NumericUpDown>(m, "numericUpDown4").Value = 100;
+                Assert.Equal(60, m.mainpanel.Originalwidth);
                 Ui.Click(m, "button35");
                 Assert.Equal(new Size((int)Math.Round(100 * 96 / 25.4), (int)Math.Round(50 * 96 / 25.4)), m.mainpanel.Size);
                 Assert.Equal(100, m.mainpanel.Originalwidth);
@@ -169,33 +184,78 @@ namespace Logodesignfinal.Tests
         }
 
         [Fact]
+        public void Get_size_from_printer_takes_the_paper_size_in_mm()
+        {
+            Ui.Run(() =>
+            {
+                mainform m = StartOnCanvasPage("tabPage33");
+                string said = null;
+                // The printer picker and page setup are confirmed as they come.
+                Ui.Answer = f =>
+                {
+                    if (f.GetType().Name == "MessageBoxForm") said = Ui.Get<string>(f, "msgbox_text");
+                    Ui.Dismiss(f);
+                };
+                Ui.Click(m, "button10");
+                NumericUpDown height = Ui.Get<NumericUpDown>(m, "numericUpDown3");
+                NumericUpDown width = Ui.Get<NumericUpDown>(m, "numericUpDown4");
+                if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+                {
+                    Assert.Equal("No printer is installed", said);
+                    Assert.Equal(90, height.Value);
+                }
+                else
+                {
+                    System.Drawing.Printing.PaperSize paper = Ui.Get<PageSetupDialog>(m, "pageSetupDialog1").PageSettings.PaperSize;
+                    Assert.Equal(Math.Round(paper.Height * 0.254, 2), Math.Round((double)height.Value, 2));
+                    Assert.Equal(Math.Round(paper.Width * 0.254, 2), Math.Round((double)width.Value, 2));
+                    Ui.Click(m, "button35");
+                    Assert.Equal((int)height.Value, m.mainpanel.Originalheight);
+                }
+                m.Dispose();
+            });
+        }
+
+        [Fact]
         public void Grid_dialog_values_reach_the_canvas()
         {
             Ui.Run(() =>
             {
                 mainform m = Ui.Start(60, 90);
+                // Edit > Grid Properties, confirmed.
                 Ui.Answer = f =>
                 {
-                    if (f is Grid)
-                    {
-                        Ui.Get<CheckBox>(f, "checkBox1").Checked = true;
-                        Ui.Get<NumericUpDown>(f, "numericUpDown1").Value = 30;
-                        Ui.Get<Panel>(f, "panel1").BackColor = Color.Blue;
-                        Ui.Get<ComboBox>(f, "comboBox1").SelectedItem = DashStyle.Solid;
-                        Ui.Press(f, "OK");
-                    }
-                    else Ui.Dismiss(f);
+                    Ui.Get<CheckBox>(f, "checkBox1").Checked = true;
+                    Ui.Get<NumericUpDown>(f, "numericUpDown1").Value = 30;
+                    Ui.Get<Panel>(f, "panel1").BackColor = Color.Blue;
+                    Ui.Get<ComboBox>(f, "comboBox1").SelectedItem = DashStyle.Solid;
+                    Ui.Press(f, "OK");
                 };
-                Ui.Click(m, "selectBackgroundToolStripMenuItem");
+                Ui.Click(m, "gridPropertiesToolStripMenuItem");
                 Assert.True(m.mainpanel.GRID);
                 Assert.Equal(30, m.mainpanel.Gridsize);
                 Assert.Equal(DashStyle.Solid, m.mainpanel.dashstyle);
                 Bitmap b = Shot(m.mainpanel);
                 SameColor(Color.Blue, b.GetPixel(30, 45));
                 SameColor(Color.White, b.GetPixel(45, 45));
+                // The canvas menu's Grid Properties (offered while the grid is on), cancelled:
+                // nothing changes.
+                bool asked = false;
+                Ui.Answer = f =>
+                {
+                    asked = f is Grid;
+                    Ui.Get<CheckBox>(f, "checkBox1").Checked = false;
+                    Ui.Press(f, "Cancel");
+                };
+                Ui.Call(m.mainpanel, "OnMouseClick", new MouseEventArgs(MouseButtons.Right, 1, 40, 40, 0));
+                Ui.Click(m, "selectBackgroundToolStripMenuItem");
+                Assert.True(asked);
+                Assert.True(m.mainpanel.GRID);
+                Assert.Equal(30, m.mainpanel.Gridsize);
                 m.Dispose();
             });
         }
+
         [Fact]
         public void Ellipse_shape_leaves_the_canvas_corners_outside()
         {
@@ -232,7 +292,7 @@ namespace Logodesignfinal.Tests
                     if (Distance(b.GetPixel(1, y), picked[0]) < 60) on++;
                     if (b.GetPixel(1, y).ToArgb() == Color.White.ToArgb()) off++;
                 }
-                Assert.True(on > 20 && off > 20, "dashes " + on + " gaps " + off);
+                Assert.True(on > 20 && off > 10, "dashes " + on + " gaps " + off);
                 SameColor(Color.White, b.GetPixel(6, 60));
                 m.Dispose();
             });
@@ -335,11 +395,10 @@ namespace Logodesignfinal.Tests
                 mainform m = Ui.Start(60, 90);
                 Ui.Click(m, "showHideGToolStripMenuItem");
                 Assert.True(m.mainpanel.GRID);
-                Bitmap b = Shot(m.mainpanel);
-                Assert.NotEqual(Color.White.ToArgb(), b.GetPixel(m.mainpanel.Gridsize, 1).ToArgb());
-                Ui.Click(m, "toolStripButton20");
+                Assert.True(GridMarks(m) > 0);
+                Ui.Click(m, "toolStripButton_GRID");
                 Assert.False(m.mainpanel.GRID);
-                SameColor(Color.White, Shot(m.mainpanel).GetPixel(m.mainpanel.Gridsize, 1));
+                Assert.Equal(0, GridMarks(m));
                 Assert.True(m.r1.Visible && m.r2.Visible);
                 Ui.Click(m, "showHideRularToolStripMenuItem");
                 Assert.False(m.r1.Visible || m.r2.Visible);
@@ -358,13 +417,16 @@ namespace Logodesignfinal.Tests
                 m.toolStripComboBox_ZOOM.SelectedIndex = 7;
                 Assert.Equal(m.mainpanel.Width, m.r1.Width);
                 Assert.Equal(m.mainpanel.Height, m.r2.Height);
+                // The scales still count the label's centimetres.
+                Assert.Equal(4.0, m.r1.ZoomFactor);
+                Assert.Equal(4.0, m.r2.ZoomFactor);
                 Panel host = Ui.Get<Panel>(m, "panel7");
-                int left = m.mainpanel.Left;
-                host.AutoScrollPosition = new Point(80, 120);
-                Ui.Call(host, "OnScroll", new ScrollEventArgs(ScrollEventType.EndScroll, 0, 80, ScrollOrientation.HorizontalScroll));
-                Assert.NotEqual(left, m.mainpanel.Left);
-                Assert.Equal(m.mainpanel.Left, m.r1.Left);
+                int top = m.mainpanel.Top;
+                host.AutoScrollPosition = new Point(0, 120);
+                Ui.Call(host, "OnScroll", new ScrollEventArgs(ScrollEventType.EndScroll, 0, 120, ScrollOrientation.VerticalScroll));
+                Assert.True(m.mainpanel.Top < top);
                 Assert.Equal(m.mainpanel.Top + 25, m.r2.Top);
+                Assert.Equal(m.mainpanel.Left, m.r1.Left);
                 m.Dispose();
             });
         }

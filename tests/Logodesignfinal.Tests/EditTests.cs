@@ -8,131 +8,307 @@ namespace Logodesignfinal.Tests
 {
     public class EditTests
     {
-        static void Log(string s) { System.IO.File.AppendAllText("/tmp/v2/probe.txt", s + "\n"); }
-        static Control[] Objects(mainform m)
+        /// <summary>A new design with a selected 100 x 100 star from the shape toolbar.</summary>
+        static Shape StartWithStar(out mainform m)
         {
-            return m.mainpanel.Controls.Cast<Control>().Where(c => c.GetType() != typeof(Label)).ToArray();
+            m = Ui.Start();
+            Ui.Click(m, "toolStripButton57");
+            Shape s = (Shape)Objects.Of(m)[0];
+            Objects.Click(s);
+            return s;
         }
-        static void Select(Control c)
+
+        static bool On(mainform m, string item)
         {
-            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0);
-            Ui.Call(c, "OnMouseDown", e);
-            Ui.Call(c, "OnMouseUp", e);
-            Ui.Call(c, "OnMouseClick", e);
+            return Ui.Get<ToolStripItem>(m, item).Enabled;
         }
-        static string D(mainform m) { return string.Join(" | ", Objects(m).Select(c => c.GetType().Name + c.Bounds + (c.Visible ? "" : " hidden"))) + " undo=" + Ui.Get<System.Collections.ICollection>(m, "Undolist").Count + " redo=" + Ui.Get<System.Collections.ICollection>(m, "Redolist").Count; }
 
         [Fact]
-        public void Probe3()
+        public void Cut_then_paste_gives_back_the_object_with_its_properties()
         {
-            Log("xunit thread " + System.Threading.Thread.CurrentThread.ManagedThreadId);
             Ui.Run(() =>
             {
-                Form host = (Form)typeof(Ui).GetField("host", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
-                Log("body thread " + System.Threading.Thread.CurrentThread.ManagedThreadId + " host.InvokeRequired " + host.InvokeRequired + " handle " + host.IsHandleCreated);
-                Application.Idle += (a, b) => { };
-                host.BeginInvoke((MethodInvoker)(() => Log("loop thread " + System.Threading.Thread.CurrentThread.ManagedThreadId)));
+                mainform m;
+                Shape s = StartWithStar(out m);
+                s.solidcolor = Color.Red;
+                s.BorderWidth = 3;
+                Point at = s.Location;
+                Ui.Click(m, "cutToolStripMenuItem");
+                Assert.Empty(Objects.Of(m));
+                Assert.Empty(Objects.Handles(m));
+                Assert.False(On(m, "toolStripButton_CUT"));
+                Ui.Click(m, "toolStripButton_PASTE");
+                Shape p = (Shape)Objects.Of(m).Single();
+                Assert.Equal(ShapeType.Star, p.Type);
+                Assert.Equal(Color.Red.ToArgb(), p.solidcolor.ToArgb());
+                Assert.Equal(3, p.BorderWidth);
+                Assert.Equal(s.Size, p.Size);
+                Assert.Equal(new Point(at.X + 10, at.Y + 10), p.Location);
+                m.Dispose();
             });
-            System.Threading.Thread.Sleep(300);
         }
 
         [Fact]
-        public void Probe2()
+        public void Copy_and_paste_from_the_object_menu_add_a_copy_beside_the_original()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(m, "contextMenuStrip_Controls");
+                // The menu's Opening sets which items are on; it is closed again before the
+                // clipboard is used.
+                Objects.Click(s, MouseButtons.Right);
+                menu.Close();
+                Ui.Click(m, "copyObjectToolStripMenuItem");
+                Objects.Click(s, MouseButtons.Right);
+                menu.Close();
+                Ui.Click(m, "pasteObjectToolStripMenuItem");
+                Control[] o = Objects.Of(m);
+                Assert.Equal(2, o.Length);
+                Assert.Same(s, o[1]);
+                Assert.Equal(new Point(s.Left + 10, s.Top + 10), o[0].Location);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Clone_puts_a_copy_beside_the_object()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                Ui.Click(m, "cloneToolStripMenuItem");
+                Control[] o = Objects.Of(m);
+                Assert.Equal(2, o.Length);
+                Assert.Equal(ShapeType.Star, ((Shape)o[0]).Type);
+                Assert.Equal(new Point(s.Left + 10, s.Top + 10), o[0].Location);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Undo_after_a_delete_brings_the_object_back_and_redo_deletes_it_again()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                Ui.Click(m, "toolStripButton_DEL");
+                Assert.Empty(Objects.Of(m));
+                Assert.False(On(m, "deleteToolStripMenuItem1"));
+                Ui.Click(m, "undoToolStripMenuItem");
+                Shape back = (Shape)Objects.Of(m).Single();
+                Assert.Equal(ShapeType.Star, back.Type);
+                Assert.Equal(s.Bounds, back.Bounds);
+                Assert.True(On(m, "toolStripButton_REDO") && On(m, "redoToolStripMenuItem"));
+                Ui.Click(m, "toolStripButton_REDO");
+                Assert.Empty(Objects.Of(m));
+                Assert.False(On(m, "toolStripButton_REDO") || On(m, "redoToolStripMenuItem"));
+                Ui.Click(m, "toolStripButton_UNDO");
+                Assert.Single(Objects.Of(m));
+                Ui.Click(m, "redoToolStripMenuItem");
+                Assert.Empty(Objects.Of(m));
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void A_locked_object_survives_cut_and_delete()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                Ui.Click(m, "toolStripButton_LOCK");
+                Assert.True(s.Locked);
+                Assert.False(On(m, "cutToolStripMenuItem") || On(m, "toolStripButton_CUT"));
+                Assert.False(On(m, "deleteToolStripMenuItem1") || On(m, "toolStripButton_DEL"));
+                Assert.True(On(m, "toolStripButton_UN_LOCK"));
+                int said = 0;
+                Ui.Answer = f =>
+                {
+                    if (f.GetType().Name == "MessageBoxForm" && Ui.Get<string>(f, "msgbox_text") == "Please Unlock the object") said++;
+                    Ui.Dismiss(f);
+                };
+                Ui.Click(m, "cutObjectToolStripMenuItem");
+                Ui.Click(m, "deleteObjectToolStripMenuItem");
+                Assert.Equal(2, said);
+                Assert.Same(s, Objects.Of(m).Single());
+                Ui.Click(m, "toolStripButton_UN_LOCK");
+                Assert.False(s.Locked);
+                Ui.Click(m, "deleteToolStripMenuItem1");
+                Assert.Empty(Objects.Of(m));
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Bring_to_front_and_send_to_back_change_the_stacking_order()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                Ui.Click(m, "toolStripButton43");
+                Objects.Click(s);
+                Ui.Click(m, "toolStripButton_FRONT");
+                Assert.Same(s, Objects.Of(m)[0]);
+                Ui.Click(m, "sendToBackToolStripMenuItem");
+                Assert.Same(s, Objects.Of(m).Last());
+                Ui.Click(m, "bringToFrontToolStripMenuItem");
+                Assert.Same(s, Objects.Of(m)[0]);
+                Ui.Click(m, "toolStripButton_BACK");
+                Assert.Same(s, Objects.Of(m).Last());
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Align_puts_the_object_against_each_edge_or_in_the_middle()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                Ui.Click(m, "toolStripButton_LEFT");
+                Assert.Equal(0, s.Left);
+                Ui.Click(m, "rightToolStripMenuItem1");
+                Assert.Equal(m.mainpanel.Width, s.Right);
+                Ui.Click(m, "toolStripButton_CENTER");
+                Assert.Equal((m.mainpanel.Width - s.Width) / 2, s.Left);
+                Ui.Click(m, "toolStripButton_TOP");
+                Assert.Equal(0, s.Top);
+                Ui.Click(m, "bottomToolStripMenuItem1");
+                Assert.Equal(m.mainpanel.Height, s.Bottom);
+                Ui.Click(m, "leftToolStripMenuItem1");
+                Assert.Equal(new Point(0, m.mainpanel.Height - s.Height), s.Location);
+                Assert.False(Objects.Saved(m));
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Hide_hides_the_selected_object_and_again_shows_every_hidden_one()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                Ui.Click(m, "hideUnhideToolStripMenuItem");
+                Assert.False(s.Visible);
+                Assert.Empty(Objects.Handles(m));
+                Ui.Click(m, "hideUnhideToolStripMenuItem");
+                Assert.True(s.Visible);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void The_object_menu_lists_every_object_and_its_item_selects_one()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                Ui.Click(m, "addTextToolStripMenuItem");
+                Objects.Click(Objects.Of(m)[0], MouseButtons.Right);
+                ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(m, "contextMenuStrip_Controls");
+                ToolStripItem[] select = menu.Items.Cast<ToolStripItem>().Where(i => i.Text.StartsWith("Select ")).ToArray();
+                Assert.Equal(2, select.Length);
+                // A click on an item raises the menu's ItemClicked (PerformClick does not under Mono).
+                Ui.Call(menu, "OnItemClicked", new ToolStripItemClickedEventArgs(select.Single(i => i.Text.EndsWith(". Shape"))));
+                menu.Close();
+                Assert.Same(s, m.selectedcontrol);
+                Assert.Contains(Objects.Handles(m), h => h.Bounds.Contains(s.Right, s.Bottom));
+                Assert.Equal("Star Properties", Ui.Get<ToolStripLabel>(m, "toolStripLabel2").Text);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Zoom_in_then_actual_size_gives_the_canvas_its_first_size_and_the_rulers_follow()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                Size first = m.mainpanel.Size;
+                Control r1 = Ui.Get<Control>(m, "r1"), r2 = Ui.Get<Control>(m, "r2");
+                Ui.Click(m, "toolStripButton_ZOOM_IN");
+                Assert.Equal("150%", m.toolStripComboBox_ZOOM.Text);
+                Assert.Equal(new Size((int)Math.Round(first.Width * 1.5, MidpointRounding.ToEven), (int)Math.Round(first.Height * 1.5, MidpointRounding.ToEven)), m.mainpanel.Size);
+                Assert.Equal(new Size(150, 150), s.Size);
+                Assert.Equal(m.mainpanel.Width, r1.Width);
+                Assert.Equal(m.mainpanel.Height, r2.Height);
+                Ui.Click(m, "toolStripButton_ACTUAL");
+                Assert.Equal(first, m.mainpanel.Size);
+                Assert.Equal(new Size(100, 100), s.Size);
+                Assert.Equal(first.Width, r1.Width);
+                Assert.Equal(first.Height, r2.Height);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Zoom_out_View_Zoom_and_fit_to_window_pick_their_zoom()
         {
             Ui.Run(() =>
             {
                 mainform m = Ui.Start();
-                Control r1 = Ui.Get<Control>(m, "r1");
-                m.toolStripComboBox_ZOOM.SelectedIndexChanged += (a, b) => Log("  event idx " + m.toolStripComboBox_ZOOM.SelectedIndex + " x " + Ui.Get<double>(m, "x") + " panel " + m.mainpanel.Size + " r1 " + r1.Size);
-                r1.SizeChanged += (a, b) => Log("  r1 size " + r1.Size + " thread " + System.Threading.Thread.CurrentThread.ManagedThreadId + " at " + string.Join(" <", Environment.StackTrace.Split('\n').Skip(3).Take(40).Select(w => w.Trim().Split('(')[0])));
-                m.mainpanel.Move += (a, b) => Log("  panel size " + m.mainpanel.Size + " at " + Environment.StackTrace.Split('\n').Skip(3).Take(6).Aggregate("", (q, w) => q + " <" + w.Trim()));
-                Log("body thread " + System.Threading.Thread.CurrentThread.ManagedThreadId + " start " + m.mainpanel.Size + " r1 " + r1.Size + " " + r1.Location + " vis " + r1.Visible);
-                foreach (int i in new[] { 5, 0, 3, 0, 7, 0, 1, 2 })
+                Size first = m.mainpanel.Size;
+                Ui.Click(m, "toolStripButton_ZOOM_OUT");
+                Assert.Equal("75%", m.toolStripComboBox_ZOOM.Text);
+                Ui.Click(m, "toolStripMenuItem6");
+                Assert.Equal("25%", m.toolStripComboBox_ZOOM.Text);
+                Assert.Equal((int)Math.Round(first.Width * 0.25, MidpointRounding.ToEven), m.mainpanel.Width);
+                Ui.Click(m, "toolStripButton_ZOOM_OUT");
+                Assert.Equal("25%", m.toolStripComboBox_ZOOM.Text);
+                Ui.Click(m, "toolStripMenuItem2");
+                Assert.Equal("400%", m.toolStripComboBox_ZOOM.Text);
+                Ui.Click(m, "toolStripButton_FIT_TO_WND");
+                double[] f = { 0.25, 0.5, 0.75, 1, 1.5, 2, 3, 4 };
+                int i = m.toolStripComboBox_ZOOM.SelectedIndex;
+                Size room = Ui.Get<Control>(m, "panel7").ClientSize - new Size(40, 40);
+                Assert.True(first.Width * f[i] <= room.Width && first.Height * f[i] <= room.Height);
+                Assert.True(i == 7 || first.Width * f[i + 1] > room.Width || first.Height * f[i + 1] > room.Height);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void View_items_hide_and_show_the_toolbars_and_the_left_tabs()
+        {
+            Ui.Run(() =>
+            {
+                mainform m = Ui.Start();
+                foreach (string[] item in new[] { new[] { "standardToolStripMenuItem", "toolStrip_STD" }, new[] { "drawingToolStripMenuItem", "toolStrip_Controls" }, new[] { "showHideTabsToolStripMenuItem", "panel8" } })
                 {
-                    m.toolStripComboBox_ZOOM.SelectedIndex = i;
-                    Log(i + ": " + m.mainpanel.Size + " r1 " + r1.Size + " " + r1.Location + " r2 " + Ui.Get<Control>(m, "r2").Size);
+                    Control c = Ui.Get<Control>(m, item[1]);
+                    Assert.True(c.Visible);
+                    Ui.Click(m, item[0]);
+                    Assert.False(c.Visible);
+                    Ui.Click(m, item[0]);
+                    Assert.True(c.Visible);
                 }
                 m.Dispose();
             });
         }
 
         [Fact]
-        public void Probe()
+        public void Show_Control_Properties_reopens_the_properties_of_the_selected_object()
         {
             Ui.Run(() =>
             {
-                mainform m = Ui.Start();
-                Ui.Click(m, "toolStripButton43");
-                Shape s = (Shape)Objects(m)[0];
-                s.solidcolor = Color.Red; s.BorderWidth = 3;
-                Select(s);
-                Log("start " + D(m));
-                Ui.Click(m, "cutToolStripMenuItem");
-                Log("after cut " + D(m) + " paste enabled " + Ui.Get<ToolStripMenuItem>(m, "pasteToolStripMenuItem1").Enabled);
-                Ui.Click(m, "pasteToolStripMenuItem1");
-                Log("after paste " + D(m));
-                Shape p = (Shape)Objects(m)[0];
-                Log("pasted color " + p.solidcolor + " bw " + p.BorderWidth + " same " + (p == s));
-                Select(p);
-                Ui.Click(m, "toolStripButton_DEL");
-                Log("after del " + D(m));
-                Ui.Click(m, "undoToolStripMenuItem");
-                Log("after undo " + D(m));
-                Ui.Click(m, "toolStripButton_REDO");
-                Log("after redo " + D(m));
-                Ui.Click(m, "toolStripButton_UNDO");
-                Log("after undo2 " + D(m));
-                Ui.Click(m, "redoToolStripMenuItem");
-                Log("after redo2 " + D(m));
-                Ui.Click(m, "toolStripButton43");
-                Select(Objects(m)[0]);
-                Ui.Click(m, "cloneToolStripMenuItem");
-                Log("after clone " + D(m));
-                Select(Objects(m)[0]);
-                Ui.Click(m, "toolStripButton_LOCK");
-                Log("locked " + ((Shape)Objects(m)[0]).Locked);
-                Ui.Click(m, "toolStripButton_CUT");
-                Log("after cut locked " + D(m));
-                Ui.Click(m, "deleteToolStripMenuItem1");
-                Log("after del locked " + D(m));
-                Ui.Call(m, "cut");
-                Log("after cut() locked " + D(m));
-                Ui.Call(m, "Delete");
-                Log("after Delete() locked " + D(m));
-                Ui.Click(m, "toolStripButton_UN_LOCK");
-                Ui.Click(m, "toolStripButton_LEFT");
-                Log("after left " + D(m));
-                Ui.Click(m, "bottomToolStripMenuItem1");
-                Log("after bottom " + D(m));
-                Ui.Click(m, "toolStripButton_BACK");
-                Log("after back " + D(m));
-                Ui.Click(m, "bringToFrontToolStripMenuItem");
-                Log("after front " + D(m));
-                Ui.Click(m, "hideUnhideToolStripMenuItem");
-                Log("after hide " + D(m));
-                Ui.Click(m, "hideUnhideToolStripMenuItem");
-                Log("after unhide " + D(m));
-                Size first = m.mainpanel.Size;
-                Ui.Click(m, "toolStripButton_ZOOM_IN");
-                Log("zoom in " + m.toolStripComboBox_ZOOM.Text + " " + m.mainpanel.Size + " r1 " + Ui.Get<Control>(m, "r1").Size + " " + D(m));
-                Ui.Click(m, "toolStripButton_ZOOM_IN");
-                Ui.Click(m, "toolStripButton_ZOOM_OUT");
-                Log("zoom in out " + m.toolStripComboBox_ZOOM.Text + " " + m.mainpanel.Size);
-                Ui.Click(m, "toolStripButton_ACTUAL");
-                Log("actual " + m.toolStripComboBox_ZOOM.Text + " " + m.mainpanel.Size + " first " + first + " " + D(m));
-                Ui.Click(m, "toolStripButton_FIT_TO_WND");
-                Log("fit " + m.toolStripComboBox_ZOOM.Text + " " + m.mainpanel.Size + " panel7 " + Ui.Get<Control>(m, "panel7").ClientSize);
-                Ui.Click(m, "toolStripMenuItem6");
-                Log("25% " + m.toolStripComboBox_ZOOM.Text + " " + m.mainpanel.Size + " r1 " + Ui.Get<Control>(m, "r1").Size);
-                Ui.Click(m, "toolStripMenuItem8");
-                ContextMenuStrip cm = Ui.Get<ContextMenuStrip>(m, "contextMenuStrip_Controls");
-                Log("menu items: " + string.Join(", ", cm.Items.Cast<ToolStripItem>().Select(i => i.Text)));
-                Ui.Click(m, "standardToolStripMenuItem");
-                Log("std visible " + Ui.Get<Control>(m, "toolStrip_STD").Visible);
-                Ui.Click(m, "drawingToolStripMenuItem");
-                Log("drawing visible " + Ui.Get<Control>(m, "toolStrip_Controls").Visible);
-                Ui.Click(m, "showHideTabsToolStripMenuItem");
-                Log("tabs visible " + Ui.Get<Control>(m, "panel8").Visible);
+                mainform m;
+                StartWithStar(out m);
+                Panel props = Ui.Get<Panel>(m, "panel12");
+                Ui.Click(m, "toolStripButton27");
+                Assert.False(props.Visible);
+                Ui.Click(m, "propertiesToolStripMenuItem");
+                Assert.True(props.Visible);
+                Assert.Equal("Star Properties", Ui.Get<ToolStripLabel>(m, "toolStripLabel2").Text);
                 m.Dispose();
             });
         }

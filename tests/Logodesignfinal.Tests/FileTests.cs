@@ -9,8 +9,25 @@ using Xunit;
 
 namespace Logodesignfinal.Tests
 {
-    public class FileTests
+    public class FileTests : IDisposable
     {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "FileTests_" + Guid.NewGuid().ToString("N"));
+
+        public FileTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        string Temp(string ext)
+        {
+            return Path.Combine(dir, Guid.NewGuid().ToString("N") + ext);
+        }
+
         /// <summary>
         /// Answers the topmost modal form: a file dialog takes the next of Files, a question box
         /// (Yes/No/Cancel) the next of Buttons, other message boxes OK; the text of every message
@@ -22,7 +39,22 @@ namespace Logodesignfinal.Tests
             public readonly Queue<string> Buttons = new Queue<string>();
             public readonly List<string> Asked = new List<string>();
 
+            /// <summary>
+            /// A dialog not yet ready (buttons not placed, file list loading) can throw here; the
+            /// throw would end the test process from the timer, so the answer waits for the next tick.
+            /// </summary>
             public void Answer(Form ignored)
+            {
+                try
+                {
+                    Answer_Top();
+                }
+                catch (Exception)
+                {
+                }
+            }
+
+            void Answer_Top()
             {
                 Form f = null;
                 foreach (Form o in Application.OpenForms)
@@ -34,30 +66,30 @@ namespace Logodesignfinal.Tests
                 if (fd != null)
                 {
                     if (Files.Count == 0) { Ui.CloseAll(f); return; }
-                    Ui.Get<ComboBox>(fd, "fileNameComboBox").Text = Files.Dequeue();
+                    Ui.Get<ComboBox>(fd, "fileNameComboBox").Text = Files.Peek();
                     Ui.Click(fd, "openSaveButton");
+                    Files.Dequeue();
                 }
                 else if (f.GetType().Name == "MessageBoxForm")
                 {
-                    Asked.Add(Ui.Get<string>(f, "msgbox_text"));
                     MessageBoxButtons b = Ui.Get<MessageBoxButtons>(f, "msgbox_buttons");
-                    Ui.Press(f, b == MessageBoxButtons.OK ? "OK" : Buttons.Dequeue());
+                    Ui.Press(f, b == MessageBoxButtons.OK ? "OK" : Buttons.Peek());
+                    if (b != MessageBoxButtons.OK) Buttons.Dequeue();
+                    Asked.Add(Ui.Get<string>(f, "msgbox_text"));
                 }
-                else if (f is Save_Image && !"pressed".Equals(f.Tag))
+                else if (f is Save_Image)
                 {
-                    f.Tag = "pressed";
-                    f.BeginInvoke((MethodInvoker)(() => Ui.Press(f, "Save...")));
+                    if (!"pressed".Equals(f.Tag))
+                    {
+                        f.Tag = "pressed";
+                        f.BeginInvoke((MethodInvoker)(() => Ui.Press(f, "Save...")));
+                    }
                 }
-                else if (!(f is Save_Image))
+                else
                 {
                     Ui.Dismiss(f);
                 }
             }
-        }
-
-        static string Temp(string ext)
-        {
-            return Path.Combine(Path.GetTempPath(), "v5_" + Guid.NewGuid().ToString("N") + ext);
         }
 
         static T Item<T>(mainform m) where T : Control
@@ -165,7 +197,7 @@ namespace Logodesignfinal.Tests
                 Ui.Click(m, "saveDesignLogAsToolStripMenuItem");
                 m.Dispose();
 
-                FieldInfoSetter.Filename(file);
+                Set_Filename(file);
                 try
                 {
                     mainform n = new mainform();
@@ -180,17 +212,15 @@ namespace Logodesignfinal.Tests
                 }
                 finally
                 {
-                    FieldInfoSetter.Filename(null);
+                    Set_Filename(null);
                 }
             });
         }
 
-        static class FieldInfoSetter
+        /// <summary>Program.filename: the design given as the program's argument.</summary>
+        static void Set_Filename(string f)
         {
-            public static void Filename(string f)
-            {
-                typeof(mainform).Assembly.GetType("Logodesignfinal.Program").GetField("filename").SetValue(null, f);
-            }
+            typeof(mainform).Assembly.GetType("Logodesignfinal.Program").GetField("filename").SetValue(null, f);
         }
 
         [Fact]
@@ -202,7 +232,7 @@ namespace Logodesignfinal.Tests
                 mainform m = Design(d);
                 d.Buttons.Enqueue("Cancel");
                 Ui.Click(m, "closeToolStripMenuItem1");
-                Assert.Contains("save changes before closing", d.Asked[0]);
+                Assert.Contains(d.Asked, a => a.Contains("save changes before closing"));
                 Assert.True(m.mainpanel.Visible);
                 Assert.Equal(2, m.mainpanel.Controls.Count);
 
@@ -212,7 +242,7 @@ namespace Logodesignfinal.Tests
                 Ui.Click(m, "closeToolStripMenuItem1");
                 Assert.True(File.Exists(file));
                 Assert.False(m.mainpanel.Visible);
-                Assert.Equal(0, m.mainpanel.Controls.Count);
+                Assert.Empty(m.mainpanel.Controls);
                 m.Dispose();
             });
         }
@@ -237,7 +267,7 @@ namespace Logodesignfinal.Tests
                 d.Files.Enqueue(mine);
                 d.Files.Enqueue(other);
                 Ui.Click(m, "openToolStripMenuItem1");
-                Assert.Contains("save changes before opening", d.Asked[1]);
+                Assert.Contains(d.Asked, a => a.Contains("save changes before opening"));
                 Assert.True(File.Exists(mine));
                 Assert.Equal(ShapeType.Rectangle, Item<Shape>(m).Type);
                 Assert.Equal("Logo", Item<OrientedTextLabel>(m).Text);

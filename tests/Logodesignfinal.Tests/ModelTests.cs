@@ -30,6 +30,73 @@ namespace Logodesignfinal.Tests
             return parent.Controls.OfType<T>().Single();
         }
 
+        /// <summary>
+        /// Saves the design with the program's own Save to a new file (its message box answered
+        /// OK), empties the editor as File > Open does and opens the file again.
+        /// </summary>
+        static void SaveAndOpen(mainform m)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "model_test_" + Guid.NewGuid() + ".dlg");
+            typeof(mainform).GetField("path", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(m, file);
+            m.savingpanel();
+            Assert.True(File.Exists(file));
+            m.clearingpanel();
+            Assert.Empty(m.mainpanel.Controls);
+            m.open(file);
+            File.Delete(file);
+        }
+
+        /// <summary>The control alone, drawn with DrawToBitmap over white.</summary>
+        static Bitmap Draw(Control c)
+        {
+            Bitmap b = Filled(c.Width, c.Height, Color.White);
+            c.DrawToBitmap(b, new Rectangle(0, 0, c.Width, c.Height));
+            return b;
+        }
+
+        /// <summary>How many pixels of r have exactly the colour c.</summary>
+        static int Count(Bitmap b, Rectangle r, Color c)
+        {
+            int n = 0;
+            for (int x = r.Left; x < r.Right; x++)
+            {
+                for (int y = r.Top; y < r.Bottom; y++)
+                {
+                    if (b.GetPixel(x, y).ToArgb() == c.ToArgb()) n++;
+                }
+            }
+            return n;
+        }
+
+        /// <summary>Pixels of colour c within 4 pixels of the bitmap's edge.</summary>
+        static int OnEdge(Bitmap b, Color c)
+        {
+            int all = Count(b, new Rectangle(0, 0, b.Width, b.Height), c);
+            return all - Count(b, new Rectangle(4, 4, b.Width - 8, b.Height - 8), c);
+        }
+
+        /// <summary>
+        /// A left-button press, a move by (dx, dy) and a release on c, as the selection handles
+        /// see them: the pointer is moved on the screen and c gets the mouse events.
+        /// </summary>
+        static void Drag(Control c, int dx, int dy)
+        {
+            Point start = c.PointToScreen(new Point(c.Width / 2, c.Height / 2));
+            Cursor.Position = start;
+            Ui.Call(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, c.Width / 2, c.Height / 2, 0));
+            Cursor.Position = new Point(start.X + dx, start.Y + dy);
+            Ui.Call(c, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, c.Width / 2 + dx, c.Height / 2 + dy, 0));
+            Ui.Call(c, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, c.Width / 2 + dx, c.Height / 2 + dy, 0));
+        }
+
+        /// <summary>A pixel of the canvas drawn with DrawToBitmap over green.</summary>
+        static Color Pixel(mypanel p, int x, int y)
+        {
+            Bitmap b = Filled(p.Width, p.Height, Color.Green);
+            p.DrawToBitmap(b, new Rectangle(0, 0, p.Width, p.Height));
+            return b.GetPixel(x, y);
+        }
+
         [Fact]
         public void Saved_design_opens_with_the_canvas_and_each_objects_properties()
         {
@@ -40,6 +107,7 @@ namespace Logodesignfinal.Tests
                 p.Type = ShapeType1.Ellipse;
                 p.solidbrush = true;
                 p.solidcolor = Color.LightBlue;
+                p.BackColor = Color.LightBlue;
                 p.BorderWidth = 3;
                 p.BorderColor = Color.Navy;
                 p.BorderStyle1 = DashStyle.Dash;
@@ -175,20 +243,12 @@ namespace Logodesignfinal.Tests
                     all[i].Location = new Point(5 + 10 * i, 7 + 11 * i);
                 }
 
-                string file = Path.Combine(Path.GetTempPath(), "model_test_" + Guid.NewGuid() + ".ldl");
-                typeof(mainform).GetField("path", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(m, file);
-                m.savingpanel();
-                Assert.True(File.Exists(file));
-
-                m.clearingpanel();
-                Assert.Empty(p.Controls.OfType<Shape>());
-                Assert.False(p.GRID);
-                m.open(file);
-                File.Delete(file);
+                SaveAndOpen(m);
 
                 Assert.Equal(ShapeType1.Ellipse, p.Type);
                 Assert.True(p.solidbrush);
                 Assert.Equal(Color.LightBlue.ToArgb(), p.solidcolor.ToArgb());
+                Assert.Equal(Color.LightBlue.ToArgb(), p.BackColor.ToArgb());
                 Assert.Equal(3, p.BorderWidth);
                 Assert.Equal(Color.Navy.ToArgb(), p.BorderColor.ToArgb());
                 Assert.Equal(DashStyle.Dash, p.BorderStyle1);
@@ -321,35 +381,6 @@ namespace Logodesignfinal.Tests
             });
         }
 
-        /// <summary>The control alone, drawn with DrawToBitmap over white.</summary>
-        static Bitmap Draw(Control c)
-        {
-            Bitmap b = Filled(c.Width, c.Height, Color.White);
-            c.DrawToBitmap(b, new Rectangle(0, 0, c.Width, c.Height));
-            return b;
-        }
-
-        /// <summary>How many pixels of r have exactly the colour c.</summary>
-        static int Count(Bitmap b, Rectangle r, Color c)
-        {
-            int n = 0;
-            for (int x = r.Left; x < r.Right; x++)
-            {
-                for (int y = r.Top; y < r.Bottom; y++)
-                {
-                    if (b.GetPixel(x, y).ToArgb() == c.ToArgb()) n++;
-                }
-            }
-            return n;
-        }
-
-        /// <summary>Pixels of colour c within 4 pixels of the bitmap's edge.</summary>
-        static int OnEdge(Bitmap b, Color c)
-        {
-            int all = Count(b, new Rectangle(0, 0, b.Width, b.Height), c);
-            return all - Count(b, new Rectangle(4, 4, b.Width - 8, b.Height - 8), c);
-        }
-
         [Fact]
         public void Each_object_kind_paints_its_colour_inside_its_outline_only()
         {
@@ -422,6 +453,144 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(Color.Red.ToArgb(), b.GetPixel(50, 50).ToArgb());
                 Assert.Equal(Color.White.ToArgb(), b.GetPixel(10, 10).ToArgb());
                 Assert.Equal(Color.White.ToArgb(), b.GetPixel(90, 90).ToArgb());
+            });
+        }
+
+        [Fact]
+        public void Dragging_moves_the_object_a_handle_resizes_it_and_a_locked_one_stays()
+        {
+            Ui.Run(() =>
+            {
+                mainform m = Ui.Start();
+                Shape s = new Shape { Size = new Size(80, 50) };
+                Ui.Call(m, "add_new_control", s);
+                s.Location = new Point(20, 30);
+
+                Drag(s, 15, 12);
+                Assert.Equal(new Rectangle(35, 42, 80, 50), s.Bounds);
+
+                // Handle 4 is the bottom-right one: it moves the right and bottom edges.
+                Label[] handles = Ui.Get<Label[]>(Ui.Get<pickbox>(m, "pb"), "handles");
+                Assert.Same(m.mainpanel, handles[4].Parent);
+                Drag(handles[4], 20, 10);
+                Assert.Equal(new Rectangle(35, 42, 100, 60), s.Bounds);
+                // Handle 0, top-left, moves the left and top edges.
+                Drag(handles[0], 5, -8);
+                Assert.Equal(new Rectangle(40, 34, 95, 68), s.Bounds);
+
+                // Selected by a click, then locked with the toolbar's Lock button.
+                Ui.Call(s, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Ui.Click(m, "toolStripButton_LOCK");
+                Assert.True(s.Locked);
+                Drag(s, 15, 12);
+                Drag(handles[4], 20, 10);
+                Assert.Equal(new Rectangle(40, 34, 95, 68), s.Bounds);
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Canvas_fill_and_border_follow_its_outline()
+        {
+            Ui.Run(() =>
+            {
+                foreach (ShapeType1 type in new[] { ShapeType1.Rectangle, ShapeType1.Ellipse, ShapeType1.RoundedRectangle })
+                {
+                    mypanel p = new mypanel { Size = new Size(200, 120), Type = type };
+                    p.solidbrush = true;
+                    p.solidcolor = Color.Red;
+                    p.BackColor = Color.Red;
+                    p.BorderWidth = 4;
+                    p.BorderColor = Color.Blue;
+                    Assert.Equal(Color.Red.ToArgb(), Pixel(p, 100, 60).ToArgb());
+                    // The border runs along the outline: down the left side of every type, round
+                    // the corner only on a rectangle, and outside it no fill.
+                    Assert.Equal(Color.Blue.ToArgb(), Pixel(p, 2, 60).ToArgb());
+                    Color corner = Pixel(p, 2, 2);
+                    if (type == ShapeType1.Rectangle)
+                    {
+                        Assert.Equal(Color.Blue.ToArgb(), corner.ToArgb());
+                    }
+                    else
+                    {
+                        Assert.Equal(Color.White.ToArgb(), corner.ToArgb());
+                    }
+                }
+
+                mypanel e = new mypanel { Size = new Size(200, 120), Type = ShapeType1.Ellipse };
+                e.UseGradient = true;
+                e.CenterColor = Color.Red;
+                e.SurroundColor = Color.Blue;
+                Color mid = Pixel(e, 100, 60);
+                Assert.True(mid.R > 200 && mid.B < 50, mid.ToString());
+                Color side = Pixel(e, 3, 60);
+                Assert.True(side.B > 200 && side.R < 50, side.ToString());
+                Assert.Equal(Color.White.ToArgb(), Pixel(e, 2, 2).ToArgb());
+
+                e.UseGradient = false;
+                e.bcimage = true;
+                e.BackgroundImage = Filled(10, 10, Color.Red);
+                e.BackgroundImageLayout = ImageLayout.Tile;
+                Assert.Equal(Color.Red.ToArgb(), Pixel(e, 100, 60).ToArgb());
+                Assert.Equal(Color.White.ToArgb(), Pixel(e, 2, 2).ToArgb());
+            });
+        }
+
+        [Fact]
+        public void New_design_after_a_solid_filled_one_is_white()
+        {
+            Ui.Run(() =>
+            {
+                mainform m = Ui.Start();
+                // The canvas's solid colour as the properties page and the colour picker set it.
+                m.mainpanel.solidbrush = true;
+                m.mainpanel.solidcolor = Color.Red;
+                m.mainpanel.BackColor = Color.Red;
+                Ui.Answer = f =>
+                {
+                    if (f is start)
+                    {
+                        Ui.Click(f, "button_Create");
+                    }
+                    else
+                    {
+                        Ui.Dismiss(f);
+                    }
+                };
+                Ui.Click(m, "newToolStripMenuItem1");
+                Assert.True(m.mainpanel.Visible);
+                Assert.Equal(Color.White.ToArgb(), Pixel(m.mainpanel, m.mainpanel.Width / 2, m.mainpanel.Height / 2).ToArgb());
+                m.Dispose();
+            });
+        }
+
+        [Fact]
+        public void Design_saved_while_zoomed_opens_at_its_real_size()
+        {
+            Ui.Run(() =>
+            {
+                mainform m = Ui.Start();
+                Shape s = new Shape { Size = new Size(80, 50) };
+                Ui.Call(m, "add_new_control", s);
+                s.Location = new Point(20, 30);
+                OrientedTextLabel t = new OrientedTextLabel { Size = new Size(100, 40), Text = "Zoom" };
+                t.Font = new Font("Microsoft Sans Serif", 12f);
+                t.originalfont = t.Font;
+                Ui.Call(m, "add_new_control", t);
+                t.Location = new Point(40, 100);
+                Size page = m.mainpanel.Size;
+
+                m.toolStripComboBox_ZOOM.SelectedIndex = 5;
+                Assert.Equal(new Rectangle(40, 60, 160, 100), s.Bounds);
+
+                SaveAndOpen(m);
+
+                Assert.Equal(page, m.mainpanel.Size);
+                Assert.Equal(new Rectangle(20, 30, 80, 50), One<Shape>(m.mainpanel).Bounds);
+                OrientedTextLabel t2 = One<OrientedTextLabel>(m.mainpanel);
+                Assert.Equal(new Rectangle(40, 100, 100, 40), t2.Bounds);
+                Assert.Equal(12f, t2.Font.Size, 1);
+                m.Dispose();
             });
         }
     }

@@ -135,7 +135,7 @@ namespace Logodesignfinal.Tests
         }
 
         [Fact]
-        public void Selecting_a_wrapped_label_neither_refits_it_nor_records_a_step()
+        public void Selecting_wrapped_text_neither_refits_it_nor_records_a_step()
         {
             Ui.Run(() =>
             {
@@ -148,13 +148,23 @@ namespace Logodesignfinal.Tests
                 Field<CheckBox>(m, "checkBox6").Checked = true;
                 Field<CheckBox>(m, "checkBox7").Checked = true;
                 tl.Size = new Size(200, 90);
+                Ui.Click(m, "toolStripButton23");
+                Ui.Click(m, "toolStripButton23");
+                WordArt wa = Objects<WordArt>(m)[0];
+                WordArt plainart = Objects<WordArt>(m)[1];
+                Select(wa);
+                Field<CheckBox>(m, "checkBox13").Checked = true;
+                wa.Size = new Size(210, 95);
+
                 Select(plain);
                 int steps = m.Undolist.Count;
                 Select(tl);
+                Select(plainart);
+                Select(wa);
                 Assert.Equal(new Size(200, 90), tl.Size);
+                Assert.Equal(new Size(210, 95), wa.Size);
                 Assert.Equal(steps, m.Undolist.Count);
-                Assert.True(tl.Wraptext);
-                Assert.True(tl.Shrinktext);
+                Assert.True(tl.Wraptext && tl.Shrinktext && wa.Wraptext);
                 m.Dispose();
             });
         }
@@ -332,7 +342,20 @@ namespace Logodesignfinal.Tests
             Ui.Run(() =>
             {
                 mainform m = Ui.Start();
-                Ui.Call(m, "insertimage", file);
+                Ui.Answer = f =>
+                {
+                    ComboBox name = Ui.All(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (f.Text == "Open" && name != null)
+                    {
+                        name.Text = file;
+                        Ui.Press(f, "Open");
+                    }
+                    else
+                    {
+                        Ui.Dismiss(f);
+                    }
+                };
+                Ui.Click(m, "insertImageToolStripMenuItem");
                 picturebox1 p = Objects<picturebox1>(m)[0];
                 Select(p);
                 Assert.True(Field<TabControl>(m, "tabControl9").Visible);
@@ -347,6 +370,8 @@ namespace Logodesignfinal.Tests
                 Color gray = Center(p.backgroundImage);
                 Assert.True(p.grayscale);
                 Assert.True(Math.Abs(gray.R - gray.G) <= 2 && Math.Abs(gray.G - gray.B) <= 2);
+                // Still brightened: the picture is rebuilt with every setting, not the last one.
+                Assert.True(gray.R > 150);
 
                 Field<TrackBar>(m, "trackBar_img_alpha").Value = 50;
                 Assert.Equal(0.5f, p.Opacity);
@@ -383,6 +408,7 @@ namespace Logodesignfinal.Tests
                 Assert.InRange(back.B, before.B - 8, before.B + 8);
                 m.Dispose();
             });
+            File.Delete(file);
         }
 
         [Fact]

@@ -51,6 +51,10 @@ namespace Logodesignfinal.Tests
             ready.WaitOne();
         }
 
+        /// <summary>
+        /// Runs a on the UI thread and waits for it (BeginInvoke: Mono's Invoke may run the
+        /// delegate on the calling thread).
+        /// </summary>
         public static void Run(Action a)
         {
             if (host == null)
@@ -58,11 +62,11 @@ namespace Logodesignfinal.Tests
                 Start();
             }
             Exception err = null;
-            host.Invoke((MethodInvoker)(() =>
+            host.EndInvoke(host.BeginInvoke((MethodInvoker)(() =>
             {
                 try { a(); }
                 catch (Exception ex) { err = ex; }
-            }));
+            })));
             if (err != null)
             {
                 throw new Exception("on the UI thread: " + err.Message, err);
