@@ -582,7 +582,8 @@ namespace Logodesignfinal
             this.MinimizeBox = false;
             this.Name = "Template";
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            // centred on the screen: the New dialog that opens it has no owner and may sit at a corner
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Templates";
             this.Shown += new EventHandler(this.Template_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_border)).EndInit();

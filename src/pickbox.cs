@@ -240,9 +240,10 @@ namespace Logodesignfinal
             {
                 return;
             }
-            // Screen coordinates, so the moving control does not change the reference point.
+            // Screen coordinates, so the moving control does not change the reference point. They
+            // come from the event, not from the pointer read now, which may have moved on.
             dragging = true;
-            startMouse = Control.MousePosition;
+            startMouse = c.PointToScreen(e.Location);
             startBounds = c.Bounds;
         }
 
@@ -257,7 +258,7 @@ namespace Logodesignfinal
                 dragging = false;
                 return;
             }
-            Point p = Control.MousePosition;
+            Point p = ((Control)sender).PointToScreen(e.Location);
             Point newloc = new Point(startBounds.X + p.X - startMouse.X, startBounds.Y + p.Y - startMouse.Y);
             if (m_control.Location != newloc)
             {
@@ -280,7 +281,7 @@ namespace Logodesignfinal
             }
             resizing = (int)((Control)sender).Tag;
             changed = false;
-            startMouse = Control.MousePosition;
+            startMouse = ((Control)sender).PointToScreen(e.Location);
             startBounds = m_control.Bounds;
         }
 
@@ -295,7 +296,7 @@ namespace Logodesignfinal
                 resizing = -1;
                 return;
             }
-            Point p = Control.MousePosition;
+            Point p = ((Control)sender).PointToScreen(e.Location);
             int dx = p.X - startMouse.X;
             int dy = p.Y - startMouse.Y;
             int l = startBounds.Left;

@@ -43,8 +43,8 @@ namespace Logodesignfinal.Tests
                 }
                 ColorPanel palette = Ui.Get<ColorPanel>(p, "colorPanel1");
                 palette.ColorChanged += (s, e) => got[0] = e.Color;
-                // Swatches are laid out left to right; the first row is enough.
-                Ui.Call(palette, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 2 + swatch * 12, 2, 0));
+                // The web colours lie in 16-pixel cells; this is the first row.
+                Ui.Call(palette, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 2 + swatch * 16, 2, 0));
                 Ui.Press(p, "OK");
                 Ui.Answer = before;
             };

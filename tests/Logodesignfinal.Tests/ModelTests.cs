@@ -76,17 +76,16 @@ namespace Logodesignfinal.Tests
         }
 
         /// <summary>
-        /// A left-button press, a move by (dx, dy) and a release on c, as the selection handles
-        /// see them: the pointer is moved on the screen and c gets the mouse events.
+        /// A left-button press in the middle of c, a move by (dx, dy) and a release, as c's mouse
+        /// events.
         /// </summary>
         static void Drag(Control c, int dx, int dy)
         {
-            Point start = c.PointToScreen(new Point(c.Width / 2, c.Height / 2));
-            Cursor.Position = start;
-            Ui.Call(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, c.Width / 2, c.Height / 2, 0));
-            Cursor.Position = new Point(start.X + dx, start.Y + dy);
-            Ui.Call(c, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, c.Width / 2 + dx, c.Height / 2 + dy, 0));
-            Ui.Call(c, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, c.Width / 2 + dx, c.Height / 2 + dy, 0));
+            int x = c.Width / 2;
+            int y = c.Height / 2;
+            Ui.Call(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+            Ui.Call(c, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x + dx, y + dy, 0));
+            Ui.Call(c, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x + dx, y + dy, 0));
         }
 
         /// <summary>A pixel of the canvas drawn with DrawToBitmap over green.</summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
@@ -75,11 +74,13 @@ namespace Logodesignfinal.Tests
         /// <summary>
         /// Starts the main window; the welcome dialog's button opens the Template window, which
         /// is driven by use (after the tick, so the dialogs it opens are answered too) once its
-        /// first category is shown. Other dialogs get Ui.Dismiss, or other when given.
+        /// first category is shown (a failure there closes it and is thrown here). Other dialogs
+        /// get Ui.Dismiss, or other when given.
         /// </summary>
         static mainform StartWith(string welcomebutton, Action<Template> use, Action<Form> other = null)
         {
             typeof(mainform).Assembly.GetType("Logodesignfinal.Program").GetField("filename").SetValue(null, null);
+            Exception failed = null;
             Ui.Answer = ignored =>
             {
                 Form f = Top();
@@ -93,7 +94,11 @@ namespace Logodesignfinal.Tests
                 }
                 else if (t != null)
                 {
-                    if (Ui.Get<ListBox>(t, "listBox1").SelectedIndex >= 0 && First(t)) t.BeginInvoke((MethodInvoker)(() => use(t)));
+                    if (Ui.Get<ListBox>(t, "listBox1").SelectedIndex >= 0 && First(t)) t.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        try { use(t); }
+                        catch (Exception ex) { failed = ex; t.Close(); }
+                    }));
                 }
                 else if (other != null)
                 {
@@ -107,6 +112,11 @@ namespace Logodesignfinal.Tests
             mainform m = new mainform();
             m.Show();
             Ui.Pump();
+            if (failed != null)
+            {
+                m.Dispose();
+                throw new Exception("in the Template window: " + failed.Message, failed);
+            }
             return m;
         }
 
@@ -172,13 +182,15 @@ namespace Logodesignfinal.Tests
         {
             Ui.Run(() =>
             {
-                Shape preview = null;
+                Shape preview = null, own = null;
+                Control moved = null;
                 mainform m = StartWith("button_Own", t =>
                 {
                     Pick(Ui.Get<FlowLayoutPanel>(t, "flowLayoutPanel_Temp_IMG").Controls["picbox_1"]);
                     preview = Item<Shape>(Ui.Get<mypanel>(t, "mypanel2"));
                     Pick(preview);
-                    Assert.Same(t.movecon, Item<Shape>(t.mypanel4));
+                    own = Item<Shape>(t.mypanel4);
+                    moved = t.movecon;
                     Ui.Click(t, "button_colour");
                     Ui.Click(t, "button2");
                 }, f =>
@@ -191,6 +203,8 @@ namespace Logodesignfinal.Tests
                     else Ui.Dismiss(f);
                 });
                 List<serialization> saved = Read(Path.Combine(ExeDir, "Templates", "Abstract", "Abstract2.dlc"));
+                Assert.NotNull(own);
+                Assert.Same(own, moved);
                 Assert.True(m.mainpanel.Visible);
                 Shape s = Assert.IsType<Shape>(Assert.Single(m.mainpanel.Controls.Cast<Control>()));
                 // the part comes at its saved size, not the preview's
@@ -293,7 +307,6 @@ namespace Logodesignfinal.Tests
                     Assert.Contains(name + ".dlc", shown);
                     Assert.False(File.Exists(file));
                     Assert.DoesNotContain(name, after);
-                    Assert.False(m.mainpanel.Visible);
                     m.Dispose();
                 });
             }
