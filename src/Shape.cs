@@ -612,7 +612,7 @@ namespace Logodesignfinal
                     style1 = HatchStyle.Shingle;
                     break;
                 case "SmallCheckerBoard":
-                    style1 = HatchStyle.Shingle;
+                    style1 = HatchStyle.SmallCheckerBoard;
                     break;
                 case "SmallConfetti":
                     style1 = HatchStyle.SmallConfetti;

@@ -57,6 +57,8 @@ namespace Logodesignfinal
                 G.CompositingQuality = CompositingQuality.HighQuality;
                 G.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 G.DrawImage(Croped, userpanel.Width, userpanel.Height);
+                Brush.Dispose();
+                G.Dispose();
             }
 
             if (userpanel.Type == ShapeType1.Rectangle)
@@ -81,6 +83,8 @@ namespace Logodesignfinal
                 G.CompositingQuality = CompositingQuality.HighQuality;
                 G.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 G.DrawImage(Croped, userpanel.Width, userpanel.Height);
+                Brush.Dispose();
+                G.Dispose();
             }
 
             if (userpanel.Type == ShapeType1.RoundedRectangle)
@@ -98,6 +102,8 @@ namespace Logodesignfinal
                 G.CompositingQuality = CompositingQuality.HighQuality;
                 G.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 G.DrawImage(Croped, userpanel.Width, userpanel.Height);
+                Brush.Dispose();
+                G.Dispose();
             }
             return Croped;
         }

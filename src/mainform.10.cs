@@ -194,6 +194,9 @@ namespace Logodesignfinal
                         gs.CompositingQuality = CompositingQuality.HighQuality;
                         gs.InterpolationMode = InterpolationMode.HighQualityBicubic;
                         gs.DrawImage(bt, copypanel.Width, copypanel.Height);
+                        // Under Mono, libgdiplus can crash if the finalizer frees these after bt.
+                        texture.Dispose();
+                        gs.Dispose();
 
                         
 
@@ -229,6 +232,8 @@ namespace Logodesignfinal
                         gs.CompositingQuality = CompositingQuality.HighQuality;
                         gs.InterpolationMode = InterpolationMode.HighQualityBicubic;
                         gs.DrawImage(bt, copypanel.Width, copypanel.Height);
+                        texture.Dispose();
+                        gs.Dispose();
 
                     }
 
@@ -252,6 +257,8 @@ namespace Logodesignfinal
                         gs.CompositingQuality = CompositingQuality.HighQuality;
                         gs.InterpolationMode = InterpolationMode.HighQualityBicubic;
                         gs.DrawImage(bt, copypanel.Width, copypanel.Height);
+                        texture.Dispose();
+                        gs.Dispose();
                     }
                     if (export_image_only) return;
                     Save_Image s = new Save_Image();

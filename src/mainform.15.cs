@@ -887,6 +887,8 @@ namespace Logodesignfinal
             g.Clear(Color.Transparent);
             g.FillPath(br, gp);
             g.DrawImage(bt, 230, 235);
+            br.Dispose();
+            g.Dispose();
             SaveFileDialog sav = new SaveFileDialog();
             sav.Filter = "PNG Image (.png)|*.png";
             if (sav.ShowDialog() == DialogResult.OK)
