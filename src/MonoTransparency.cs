@@ -12,9 +12,12 @@ namespace Logodesignfinal
     /// </summary>
     internal static class MonoTransparency
     {
-        static readonly bool onMono = Type.GetType("Mono.Runtime") != null;
+        /// <summary>
+        /// True when running under Mono.
+        /// </summary>
+        internal static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
         static readonly MethodInfo getStyle = typeof(Control).GetMethod("GetStyle", BindingFlags.Instance | BindingFlags.NonPublic);
-        static readonly Painter painter = onMono ? new Painter() : null;
+        static readonly Painter painter = OnMono ? new Painter() : null;
         [ThreadStatic]
         static int depth;
 
@@ -26,7 +29,7 @@ namespace Logodesignfinal
         internal static void PaintBehind(Control c, Graphics g)
         {
             Control parent = c.Parent;
-            if (!onMono || depth > 0 || parent == null || !IsOpaque(c))
+            if (!OnMono || depth > 0 || parent == null || !IsOpaque(c))
             {
                 return;
             }

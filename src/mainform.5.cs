@@ -52,9 +52,8 @@ namespace Logodesignfinal
 			this.toolStripButton_BOTTOM.Enabled = false;
 			this.toolStripButton_Print.Enabled = false;
 			this.toolStripButton12.Enabled = false;
-			// tabControl5 is made visible here rather than disabled; enablebuttons later sets its
-			// Enabled.
-			this.tabControl5.Visible = true;
+			// The Symbols and Backgrounds tabs wait for a design; enablebuttons enables them again.
+			this.tabControl5.Enabled = false;
 			this.toolStripButton11.Enabled = false;
 			this.toolStripButton_GRID.Enabled = false;
 			this.toolStripButton_LEFT.Enabled = false;

@@ -297,8 +297,8 @@ namespace Logodesignfinal
                     // A locked object is still on mainpanel: it is neither copied nor removed.
                     if (this.mainpanel.Controls.Contains(selectedcontrol))
                         return;
-                    // This line runs for every selected control, whichever type branches above
-                    // matched.
+                    // This line runs for every selected control that a type branch above took off
+                    // mainpanel.
                     ControlFactory.CopyCtrl2ClipBoard(selectedcontrol);
                     // Removing a control that is no longer in the collection is harmless. Branches
                     // above may already have removed it.

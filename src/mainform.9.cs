@@ -481,10 +481,10 @@ namespace Logodesignfinal
             r2.Location = new System.Drawing.Point(0, mainpanel.Location.Y + 25);
             // The scales show the label's real units at the current zoom.
             int zi = toolStripComboBox_ZOOM.SelectedIndex;
-            if (zi >= 0 && zi < ShapePropsZoomFactors.Length)
+            if (zi >= 0 && zi < ZoomFactors.Length)
             {
-                r1.ZoomFactor = ShapePropsZoomFactors[zi];
-                r2.ZoomFactor = ShapePropsZoomFactors[zi];
+                r1.ZoomFactor = ZoomFactors[zi];
+                r2.ZoomFactor = ZoomFactors[zi];
             }
         }
 

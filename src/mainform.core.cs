@@ -13,6 +13,25 @@ namespace Logodesignfinal
         public static mainform staticvar;
 
         /// <summary>
+        /// Zoom factor of each toolStripComboBox_ZOOM index (25 % to 400 %).
+        /// </summary>
+        private static readonly double[] ZoomFactors = { 0.25, 0.5, 0.75, 1, 1.5, 2, 3, 4 };
+
+        /// <summary>
+        /// The x code of each toolStripComboBox_ZOOM index, as the insert routines set it.
+        /// </summary>
+        private static readonly double[] ZoomCodes = { -4, -2, -3, 1, 1.5, 2, 3, 4 };
+
+        /// <summary>
+        /// The zoom factor of toolStripComboBox_ZOOM (1 when none is chosen).
+        /// </summary>
+        private double ZoomFactor()
+        {
+            int i = this.toolStripComboBox_ZOOM.SelectedIndex;
+            return (i >= 0 && i < ZoomFactors.Length) ? ZoomFactors[i] : 1;
+        }
+
+        /// <summary>
         /// Scales a new control, built at 100 %, to zoom factor f: its size, and the font of the
         /// text objects (a shrinking text label keeps its 12 pt font).
         /// </summary>
@@ -40,13 +59,11 @@ namespace Logodesignfinal
         /// </summary>
         private void changedsize_to_zoom(Control c)
         {
-            double[] factors = { 0.25, 0.5, 0.75, 1, 1.5, 2, 3, 4 };
-            double[] codes = { -4, -2, -3, 1, 1.5, 2, 3, 4 };
             int i = this.toolStripComboBox_ZOOM.SelectedIndex;
-            if (i >= 0 && i < factors.Length)
+            if (i >= 0 && i < ZoomFactors.Length)
             {
-                this.changedsize(c, factors[i]);
-                this.x = codes[i];
+                this.changedsize(c, ZoomFactors[i]);
+                this.x = ZoomCodes[i];
             }
         }
 

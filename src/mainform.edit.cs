@@ -127,21 +127,11 @@ namespace Logodesignfinal
         }
 
         /// <summary>
-        /// Toolbar twin of redoToolStripMenuItem_Click; keep both in step.
+        /// Toolbar twin of the Redo menu item.
         /// </summary>
         private void toolStripButton34_Click(object sender, EventArgs e)
         {
-            doredo();
-            doredo();
-            if (Redolist.Count == 0)
-            {
-                toolStripButton_REDO.Enabled = false;
-                redoToolStripMenuItem.Enabled = false;
-            }
-            if (panel12.Visible)
-            {
-                show_panel_properties();
-            }
+            redoToolStripMenuItem_Click(sender, e);
         }
 
         #endregion
@@ -583,10 +573,7 @@ namespace Logodesignfinal
 
         private void toolStripButton16_Click(object sender, EventArgs e)
         {
-            if (this.toolStripComboBox_ZOOM.SelectedIndex > 0)
-            {
-                Set_Zoom(this.toolStripComboBox_ZOOM.SelectedIndex - 1);
-            }
+            Set_Zoom(this.toolStripComboBox_ZOOM.SelectedIndex - 1);
         }
 
         private void toolStripButton4_Click(object sender, EventArgs e)
@@ -600,18 +587,17 @@ namespace Logodesignfinal
         /// </summary>
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
-            double[] factors = { 0.25, 0.5, 0.75, 1, 1.5, 2, 3, 4 };
             int cur = this.toolStripComboBox_ZOOM.SelectedIndex;
-            if (!this.mainpanel.Visible || cur < 0 || cur >= factors.Length)
+            if (!this.mainpanel.Visible || cur < 0 || cur >= ZoomFactors.Length)
             {
                 return;
             }
-            double w = this.mainpanel.Width / factors[cur];
-            double h = this.mainpanel.Height / factors[cur];
+            double w = this.mainpanel.Width / ZoomFactors[cur];
+            double h = this.mainpanel.Height / ZoomFactors[cur];
             int best = 0;
-            for (int k = 0; k < factors.Length; k++)
+            for (int k = 0; k < ZoomFactors.Length; k++)
             {
-                if (w * factors[k] <= this.panel7.ClientSize.Width - 40 && h * factors[k] <= this.panel7.ClientSize.Height - 40)
+                if (w * ZoomFactors[k] <= this.panel7.ClientSize.Width - 40 && h * ZoomFactors[k] <= this.panel7.ClientSize.Height - 40)
                 {
                     best = k;
                 }

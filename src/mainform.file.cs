@@ -388,9 +388,7 @@ namespace Logodesignfinal
         /// </summary>
         void Normalize_panel(mypanel p)
         {
-            double[] zooms = { 0.25, 0.5, 0.75, 1, 1.5, 2, 3, 4 };
-            int i = toolStripComboBox_ZOOM.SelectedIndex;
-            double f = (i >= 0 && i < zooms.Length) ? 1 / zooms[i] : 1;
+            double f = 1 / ZoomFactor();
             p.Size = new Size(Convert.ToInt32(p.Width * f), Convert.ToInt32(p.Height * f));
             if (p.Watermark)
             {
@@ -421,7 +419,7 @@ namespace Logodesignfinal
         /// </summary>
         internal static void Draw_Child_Objects(Control parent, Bitmap bmp)
         {
-            if (Type.GetType("Mono.Runtime") == null)
+            if (!MonoTransparency.OnMono)
             {
                 return;
             }

@@ -18,7 +18,7 @@ namespace Logodesignfinal
         /// <summary>
         /// The items of the border and line style combo boxes in list order.
         /// </summary>
-        private static readonly DashStyle[] ShapePropsDashItems = { DashStyle.Dash, DashStyle.DashDot, DashStyle.DashDotDot, DashStyle.Solid };
+        private static readonly DashStyle[] PropsDashItems = { DashStyle.Dash, DashStyle.DashDot, DashStyle.DashDotDot, DashStyle.Solid };
 
         /// <summary>
         /// The items of comboBox9 and comboBox10 in list order (the item texts carry tabs, so the
@@ -33,11 +33,6 @@ namespace Logodesignfinal
         private static readonly string[] ShapePropsHatchNames = { "BackwardDiagonal", "cross", "DashedVertical", "DarkDownwardDiagonal", "DarkHorizontal", "LightDownwardDiagonal", "DarkUpwardDiagonal", "DarkVertical", "DashedDownwardDiagonal", "DashedHorizontal", "DashedUpwardDiagonal", "DiagonalBrick", "DiagonalCross", "Divot", "DottedDiamond", "DottedGrid", "ForwardDiagonal", "Horizontal", "HorizontalBrick", "LargeCheckerBoard", "LargeConfetti", "LargeGrid", "LightHorizontal", "LightUpwardDiagonal", "LightVertical", "Max", "Min", "NarrowHorizontal", "NarrowVertical", "OutlinedDiamond", "Percent05", "Percent10", "Percent20", "Percent25", "Percent50", "Plaid", "Shingle", "SmallCheckerBoard", "SmallConfetti", "Trellis", "Vertical", "Wave", "ZigZag" };
 
         /// <summary>
-        /// Zoom factor of each toolStripComboBox_ZOOM index (25 % to 400 %).
-        /// </summary>
-        private static readonly double[] ShapePropsZoomFactors = { 0.25, 0.5, 0.75, 1, 1.5, 2, 3, 4 };
-
-        /// <summary>
         /// The mainpanel.image1 for which the Background Effects page was last filled; null makes
         /// tabPage35_MouseEnter fill it again.
         /// </summary>
@@ -49,7 +44,7 @@ namespace Logodesignfinal
         /// Opens Color_Picker with target the only colour flag set, as button48_Click does, then
         /// takes a snapshot and repaints.
         /// </summary>
-        private void ShapePropsPickColor(ref bool target, Color current)
+        private void PropsPickColor(ref bool target, Color current)
         {
             Color_Picker pic = new Color_Picker();
             pic.mainformc = true;
@@ -82,14 +77,14 @@ namespace Logodesignfinal
         {
             pb.Remove();
             selectedcontrol = null;
-            ShapePropsPickColor(ref target, current);
+            PropsPickColor(ref target, current);
         }
 
         /// <summary>
         /// Shows a colour in a swatch text box. A colour with alpha leaves the swatch as it is; a
         /// TextBox cannot show it.
         /// </summary>
-        private static void ShapePropsSwatch(TextBox box, Color c)
+        private static void PropsSwatch(TextBox box, Color c)
         {
             if (c.A == 255)
             {
@@ -373,7 +368,7 @@ namespace Logodesignfinal
         {
             if (selectedcontrol is Shape sh && comboBox5.SelectedIndex != -1)
             {
-                sh.BorderStyle1 = ShapePropsDashItems[comboBox5.SelectedIndex];
+                sh.BorderStyle1 = PropsDashItems[comboBox5.SelectedIndex];
                 mainpanel.Invalidate();
             }
         }
@@ -382,7 +377,7 @@ namespace Logodesignfinal
         {
             if (selectedcontrol is Shape sh)
             {
-                ShapePropsPickColor(ref borderc, sh.BorderColor);
+                PropsPickColor(ref borderc, sh.BorderColor);
             }
         }
 
@@ -429,7 +424,7 @@ namespace Logodesignfinal
             if (radioButton23.Checked && selectedcontrol is Shape sh)
             {
                 ShapePropsShapeFill(sh, 1);
-                ShapePropsSwatch(textBox10, sh.solidcolor);
+                PropsSwatch(textBox10, sh.solidcolor);
                 mainpanel.Invalidate();
             }
         }
@@ -439,8 +434,8 @@ namespace Logodesignfinal
             if (radioButton22.Checked && selectedcontrol is Shape sh)
             {
                 ShapePropsShapeFill(sh, 2);
-                ShapePropsSwatch(textBox11, sh.CenterColor);
-                ShapePropsSwatch(textBox12, sh.SurroundColor);
+                PropsSwatch(textBox11, sh.CenterColor);
+                PropsSwatch(textBox12, sh.SurroundColor);
                 mainpanel.Invalidate();
             }
         }
@@ -456,8 +451,8 @@ namespace Logodesignfinal
                 {
                     sh.string1 = comboBox4.Text;
                 }
-                ShapePropsSwatch(textBox13, sh.Forecolor);
-                ShapePropsSwatch(textBox14, sh.Backcolor);
+                PropsSwatch(textBox13, sh.Forecolor);
+                PropsSwatch(textBox14, sh.Backcolor);
                 mainpanel.Invalidate();
             }
         }
@@ -466,7 +461,7 @@ namespace Logodesignfinal
         {
             if (selectedcontrol is Shape sh)
             {
-                ShapePropsPickColor(ref forecl, sh.solidcolor);
+                PropsPickColor(ref forecl, sh.solidcolor);
             }
         }
 
@@ -474,7 +469,7 @@ namespace Logodesignfinal
         {
             if (selectedcontrol is Shape sh)
             {
-                ShapePropsPickColor(ref center, sh.CenterColor);
+                PropsPickColor(ref center, sh.CenterColor);
             }
         }
 
@@ -482,7 +477,7 @@ namespace Logodesignfinal
         {
             if (selectedcontrol is Shape sh)
             {
-                ShapePropsPickColor(ref surround, sh.SurroundColor);
+                PropsPickColor(ref surround, sh.SurroundColor);
             }
         }
 
@@ -505,7 +500,7 @@ namespace Logodesignfinal
                 }
                 else
                 {
-                    ShapePropsPickColor(ref styleforecl, sh.Forecolor);
+                    PropsPickColor(ref styleforecl, sh.Forecolor);
                 }
             }
         }
@@ -520,7 +515,7 @@ namespace Logodesignfinal
                 }
                 else
                 {
-                    ShapePropsPickColor(ref stylebackcl, sh.Backcolor);
+                    PropsPickColor(ref stylebackcl, sh.Backcolor);
                 }
             }
         }
@@ -661,7 +656,7 @@ namespace Logodesignfinal
                 pbox.Framing = checkBox_Img_Border.Checked;
                 if (pbox.Framing)
                 {
-                    ShapePropsSwatch(textBox25, pbox.BorderColor);
+                    PropsSwatch(textBox25, pbox.BorderColor);
                 }
                 mainpanel.Invalidate();
             }
@@ -672,7 +667,7 @@ namespace Logodesignfinal
             picturebox1 pbox = ShapePropsImage();
             if (allowimage && pbox != null && comboBox3.SelectedIndex != -1)
             {
-                pbox.BorderStyle1 = ShapePropsDashItems[comboBox3.SelectedIndex];
+                pbox.BorderStyle1 = PropsDashItems[comboBox3.SelectedIndex];
                 mainpanel.Invalidate();
             }
         }
@@ -692,7 +687,7 @@ namespace Logodesignfinal
             picturebox1 pbox = ShapePropsImage();
             if (pbox != null)
             {
-                ShapePropsPickColor(ref borderc, pbox.BorderColor);
+                PropsPickColor(ref borderc, pbox.BorderColor);
             }
         }
 
@@ -704,7 +699,7 @@ namespace Logodesignfinal
         {
             if (selectedcontrol is linecontrol lc)
             {
-                ShapePropsPickColor(ref forecl, lc.Color);
+                PropsPickColor(ref forecl, lc.Color);
             }
         }
 
@@ -721,7 +716,7 @@ namespace Logodesignfinal
         {
             if (selectedcontrol is linecontrol lc && comboBox8.SelectedIndex != -1)
             {
-                lc.BorderStyle1 = ShapePropsDashItems[comboBox8.SelectedIndex];
+                lc.BorderStyle1 = PropsDashItems[comboBox8.SelectedIndex];
                 mainpanel.Invalidate();
             }
         }
@@ -837,12 +832,7 @@ namespace Logodesignfinal
             mainpanel.Originalwidth = (int)numericUpDown4.Value;
             printheight = (double)numericUpDown3.Value;
             printwidth = (double)numericUpDown4.Value;
-            double f = 1;
-            int zi = toolStripComboBox_ZOOM.SelectedIndex;
-            if (zi >= 0 && zi < ShapePropsZoomFactors.Length)
-            {
-                f = ShapePropsZoomFactors[zi];
-            }
+            double f = ZoomFactor();
             mainpanel.Size = new Size(Convert.ToInt32(printwidth * 96 / 25.4 * f), Convert.ToInt32(printheight * 96 / 25.4 * f));
             // Factor 1 changes no size; it centres the canvas in panel7 and moves the rulers.
             bringnewsize1(mainpanel, 1);
@@ -887,7 +877,7 @@ namespace Logodesignfinal
         {
             if (comboBox14.SelectedIndex != -1)
             {
-                mainpanel.BorderStyle1 = ShapePropsDashItems[comboBox14.SelectedIndex];
+                mainpanel.BorderStyle1 = PropsDashItems[comboBox14.SelectedIndex];
                 mainpanel.Invalidate();
             }
         }
@@ -909,7 +899,7 @@ namespace Logodesignfinal
             {
                 ShapePropsCanvasFill(0);
                 mainpanel.BackColor = mainpanel.solidcolor;
-                ShapePropsSwatch(textBox19, mainpanel.solidcolor);
+                PropsSwatch(textBox19, mainpanel.solidcolor);
                 mainpanel.Invalidate();
             }
         }
@@ -924,8 +914,8 @@ namespace Logodesignfinal
             if (radioButton29.Checked)
             {
                 ShapePropsCanvasFill(1);
-                ShapePropsSwatch(textBox20, mainpanel.CenterColor);
-                ShapePropsSwatch(textBox21, mainpanel.SurroundColor);
+                PropsSwatch(textBox20, mainpanel.CenterColor);
+                PropsSwatch(textBox21, mainpanel.SurroundColor);
                 mainpanel.Invalidate();
             }
         }
@@ -951,8 +941,8 @@ namespace Logodesignfinal
                 {
                     mainpanel.string1 = comboBox6.Text;
                 }
-                ShapePropsSwatch(textBox22, mainpanel.Forecolor);
-                ShapePropsSwatch(textBox23, mainpanel.Backcolor);
+                PropsSwatch(textBox22, mainpanel.Forecolor);
+                PropsSwatch(textBox23, mainpanel.Backcolor);
                 mainpanel.Invalidate();
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace Logodesignfinal
@@ -17,53 +16,7 @@ namespace Logodesignfinal
         /// </summary>
         private static readonly StringAlignment[] TextPropsAlignItems = { StringAlignment.Center, StringAlignment.Far, StringAlignment.Near };
 
-        /// <summary>
-        /// The items of the border style combo boxes in list order.
-        /// </summary>
-        private static readonly DashStyle[] TextPropsDashItems = { DashStyle.Dash, DashStyle.DashDot, DashStyle.DashDotDot, DashStyle.Solid };
-
         #region helpers
-
-        /// <summary>
-        /// Opens Color_Picker on the selected object with target the only colour flag set, as
-        /// button3_Click_1 does, then takes a snapshot and repaints.
-        /// </summary>
-        private void TextPropsPickColor(ref bool target, Color current)
-        {
-            Color_Picker pic = new Color_Picker();
-            pic.mainformc = true;
-            pic.templatec = false;
-            pic.colorc = false;
-            forecl = false;
-            center = false;
-            surround = false;
-            borderc = false;
-            shadowc = false;
-            glowc = false;
-            outc = false;
-            styleforecl = false;
-            stylebackcl = false;
-            forclbg = false;
-            centerbg = false;
-            surroundbg = false;
-            target = true;
-            pic.defaultclor = current;
-            pic.ShowDialog();
-            undo();
-            mainpanel.Invalidate();
-        }
-
-        /// <summary>
-        /// Shows a colour in a swatch text box. A colour with alpha (such as Transparent) leaves
-        /// the swatch as it is, as Show_RHS_Properties does; a TextBox cannot show it.
-        /// </summary>
-        private static void TextPropsSwatch(TextBox box, Color c)
-        {
-            if (c.A == 255)
-            {
-                box.BackColor = c;
-            }
-        }
 
         /// <summary>
         /// Rescales a box measured at 100 % to the zoom in toolStripComboBox_ZOOM (size only) and
@@ -71,24 +24,12 @@ namespace Logodesignfinal
         /// </summary>
         private void TextPropsRefitToZoom(Control c)
         {
-            double[] factors = { 0.25, 0.5, 0.75, 1, 1.5, 2, 3, 4 };
-            double[] codes = { -4, -2, -3, 1, 1.5, 2, 3, 4 };
             int i = this.toolStripComboBox_ZOOM.SelectedIndex;
-            if (i >= 0 && i < factors.Length)
+            if (i >= 0 && i < ZoomFactors.Length)
             {
-                this.changedsize2(c, factors[i]);
-                this.x = codes[i];
+                this.changedsize2(c, ZoomFactors[i]);
+                this.x = ZoomCodes[i];
             }
-        }
-
-        /// <summary>
-        /// The zoom factor of toolStripComboBox_ZOOM (1 when none is chosen).
-        /// </summary>
-        private double TextPropsZoomFactor()
-        {
-            double[] factors = { 0.25, 0.5, 0.75, 1, 1.5, 2, 3, 4 };
-            int i = this.toolStripComboBox_ZOOM.SelectedIndex;
-            return (i >= 0 && i < factors.Length) ? factors[i] : 1;
         }
 
         /// <summary>
@@ -232,7 +173,7 @@ namespace Logodesignfinal
                 button17.Enabled = true;
                 button18.Enabled = false;
                 button19.Enabled = false;
-                TextPropsSwatch(textBox2, lt.ForeColor);
+                PropsSwatch(textBox2, lt.ForeColor);
                 textBox3.BackColor = Color.White;
                 textBox4.BackColor = Color.White;
                 mainpanel.Invalidate();
@@ -252,8 +193,8 @@ namespace Logodesignfinal
                 button17.Enabled = false;
                 button18.Enabled = true;
                 button19.Enabled = true;
-                TextPropsSwatch(textBox3, lt.CenterColor);
-                TextPropsSwatch(textBox4, lt.SurroundColor);
+                PropsSwatch(textBox3, lt.CenterColor);
+                PropsSwatch(textBox4, lt.SurroundColor);
                 textBox2.BackColor = Color.White;
                 mainpanel.Invalidate();
             }
@@ -264,7 +205,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is labeltransparent)
             {
                 labeltransparent lt = (labeltransparent)selectedcontrol;
-                TextPropsPickColor(ref forecl, lt.ForeColor);
+                PropsPickColor(ref forecl, lt.ForeColor);
             }
         }
 
@@ -274,7 +215,7 @@ namespace Logodesignfinal
             {
                 labeltransparent lt = (labeltransparent)selectedcontrol;
                 lt.UseGrad = true;
-                TextPropsPickColor(ref center, lt.CenterColor);
+                PropsPickColor(ref center, lt.CenterColor);
             }
         }
 
@@ -284,7 +225,7 @@ namespace Logodesignfinal
             {
                 labeltransparent lt = (labeltransparent)selectedcontrol;
                 lt.UseGrad = true;
-                TextPropsPickColor(ref surround, lt.SurroundColor);
+                PropsPickColor(ref surround, lt.SurroundColor);
             }
         }
 
@@ -296,7 +237,7 @@ namespace Logodesignfinal
                 lt.Framing = checkBox1.Checked;
                 if (checkBox1.Checked)
                 {
-                    TextPropsSwatch(textBox27, lt.BorderColor);
+                    PropsSwatch(textBox27, lt.BorderColor);
                 }
                 mainpanel.Invalidate();
             }
@@ -307,7 +248,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is labeltransparent && comboBox7.SelectedIndex >= 0)
             {
                 labeltransparent lt = (labeltransparent)selectedcontrol;
-                lt.BorderStyle1 = TextPropsDashItems[comboBox7.SelectedIndex];
+                lt.BorderStyle1 = PropsDashItems[comboBox7.SelectedIndex];
                 mainpanel.Invalidate();
             }
         }
@@ -332,7 +273,7 @@ namespace Logodesignfinal
                 numericUpDown7.Enabled = checkBox10.Checked;
                 if (checkBox10.Checked)
                 {
-                    TextPropsSwatch(textBox33, lt.ShadowColor);
+                    PropsSwatch(textBox33, lt.ShadowColor);
                 }
                 mainpanel.Invalidate();
             }
@@ -371,7 +312,7 @@ namespace Logodesignfinal
                 numericUpDown12.Enabled = checkBox11.Checked;
                 if (checkBox11.Checked)
                 {
-                    TextPropsSwatch(textBox34, lt.GlowColor);
+                    PropsSwatch(textBox34, lt.GlowColor);
                 }
                 mainpanel.Invalidate();
             }
@@ -405,7 +346,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is labeltransparent)
             {
                 labeltransparent lt = (labeltransparent)selectedcontrol;
-                TextPropsPickColor(ref glowc, lt.GlowColor);
+                PropsPickColor(ref glowc, lt.GlowColor);
             }
         }
 
@@ -419,7 +360,7 @@ namespace Logodesignfinal
                 numericUpDown14.Enabled = checkBox12.Checked;
                 if (checkBox12.Checked)
                 {
-                    TextPropsSwatch(textBox35, lt.OutlineColor);
+                    PropsSwatch(textBox35, lt.OutlineColor);
                 }
                 mainpanel.Invalidate();
             }
@@ -453,7 +394,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is labeltransparent)
             {
                 labeltransparent lt = (labeltransparent)selectedcontrol;
-                TextPropsPickColor(ref outc, lt.OutlineColor);
+                PropsPickColor(ref outc, lt.OutlineColor);
             }
         }
 
@@ -517,7 +458,7 @@ namespace Logodesignfinal
                     else
                     {
                         tl.originalfont = f;
-                        tl.Font = new Font(f.FontFamily, (float)(f.Size * TextPropsZoomFactor()), f.Style);
+                        tl.Font = new Font(f.FontFamily, (float)(f.Size * ZoomFactor()), f.Style);
                         textBox5.Text = f.Name + "," + ((int)f.Size).ToString();
                     }
                     TextPropsFitLabel(tl);
@@ -564,7 +505,7 @@ namespace Logodesignfinal
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
                 if (tl.originalfont == null)
                 {
-                    tl.originalfont = new Font(tl.Font.FontFamily, (float)(tl.Font.Size / TextPropsZoomFactor()), tl.Font.Style);
+                    tl.originalfont = new Font(tl.Font.FontFamily, (float)(tl.Font.Size / ZoomFactor()), tl.Font.Style);
                 }
                 tl.Shrinktext = checkBox7.Checked;
                 if (checkBox7.Checked)
@@ -580,7 +521,7 @@ namespace Logodesignfinal
                     fontDialog1.MaxSize = 72;
                     fontDialog1.MinSize = 8;
                     fontDialog1.Font = tl.originalfont;
-                    tl.Font = new Font(tl.originalfont.FontFamily, (float)(tl.originalfont.Size * TextPropsZoomFactor()), tl.originalfont.Style);
+                    tl.Font = new Font(tl.originalfont.FontFamily, (float)(tl.originalfont.Size * ZoomFactor()), tl.originalfont.Style);
                     textBox5.Text = tl.originalfont.Name + "," + ((int)tl.originalfont.Size).ToString();
                     TextPropsFitLabel(tl);
                 }
@@ -622,7 +563,7 @@ namespace Logodesignfinal
                 button23.Enabled = true;
                 button37.Enabled = false;
                 button36.Enabled = false;
-                TextPropsSwatch(textBox15, tl.ForeColor);
+                PropsSwatch(textBox15, tl.ForeColor);
                 textBox28.BackColor = Color.White;
                 textBox29.BackColor = Color.White;
                 mainpanel.Invalidate();
@@ -642,8 +583,8 @@ namespace Logodesignfinal
                 button23.Enabled = false;
                 button37.Enabled = true;
                 button36.Enabled = true;
-                TextPropsSwatch(textBox28, tl.Centercolor1);
-                TextPropsSwatch(textBox29, tl.Surroundcolor1);
+                PropsSwatch(textBox28, tl.Centercolor1);
+                PropsSwatch(textBox29, tl.Surroundcolor1);
                 textBox15.BackColor = Color.White;
                 mainpanel.Invalidate();
             }
@@ -654,7 +595,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is OrientedTextLabel)
             {
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
-                TextPropsPickColor(ref forecl, tl.ForeColor);
+                PropsPickColor(ref forecl, tl.ForeColor);
             }
         }
 
@@ -664,7 +605,7 @@ namespace Logodesignfinal
             {
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
                 tl.Usetextgrad = true;
-                TextPropsPickColor(ref center, tl.Centercolor1);
+                PropsPickColor(ref center, tl.Centercolor1);
             }
         }
 
@@ -674,7 +615,7 @@ namespace Logodesignfinal
             {
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
                 tl.Usetextgrad = true;
-                TextPropsPickColor(ref surround, tl.Surroundcolor1);
+                PropsPickColor(ref surround, tl.Surroundcolor1);
             }
         }
 
@@ -713,7 +654,7 @@ namespace Logodesignfinal
                 button22.Enabled = true;
                 button21.Enabled = false;
                 button20.Enabled = false;
-                TextPropsSwatch(textBox16, tl.solidcolor);
+                PropsSwatch(textBox16, tl.solidcolor);
                 textBox18.BackColor = Color.White;
                 textBox17.BackColor = Color.White;
                 mainpanel.Invalidate();
@@ -734,8 +675,8 @@ namespace Logodesignfinal
                 button22.Enabled = false;
                 button21.Enabled = true;
                 button20.Enabled = true;
-                TextPropsSwatch(textBox18, tl.CenterColor);
-                TextPropsSwatch(textBox17, tl.SurroundColor);
+                PropsSwatch(textBox18, tl.CenterColor);
+                PropsSwatch(textBox17, tl.SurroundColor);
                 textBox16.BackColor = Color.White;
                 mainpanel.Invalidate();
             }
@@ -746,7 +687,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is OrientedTextLabel)
             {
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
-                TextPropsPickColor(ref forclbg, tl.solidcolor);
+                PropsPickColor(ref forclbg, tl.solidcolor);
             }
         }
 
@@ -755,7 +696,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is OrientedTextLabel)
             {
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
-                TextPropsPickColor(ref centerbg, tl.CenterColor);
+                PropsPickColor(ref centerbg, tl.CenterColor);
             }
         }
 
@@ -764,7 +705,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is OrientedTextLabel)
             {
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
-                TextPropsPickColor(ref surroundbg, tl.SurroundColor);
+                PropsPickColor(ref surroundbg, tl.SurroundColor);
             }
         }
 
@@ -779,7 +720,7 @@ namespace Logodesignfinal
                 button6.Enabled = checkBox9.Checked;
                 if (checkBox9.Checked)
                 {
-                    TextPropsSwatch(textBox26, tl.BorderColor);
+                    PropsSwatch(textBox26, tl.BorderColor);
                 }
                 mainpanel.Invalidate();
             }
@@ -790,7 +731,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is OrientedTextLabel && comboBox1.SelectedIndex >= 0)
             {
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
-                tl.BorderStyle1 = TextPropsDashItems[comboBox1.SelectedIndex];
+                tl.BorderStyle1 = PropsDashItems[comboBox1.SelectedIndex];
                 mainpanel.Invalidate();
             }
         }
@@ -810,7 +751,7 @@ namespace Logodesignfinal
             if (selectedcontrol != null && selectedcontrol is OrientedTextLabel)
             {
                 OrientedTextLabel tl = (OrientedTextLabel)selectedcontrol;
-                TextPropsPickColor(ref borderc, tl.BorderColor);
+                PropsPickColor(ref borderc, tl.BorderColor);
             }
         }
 
