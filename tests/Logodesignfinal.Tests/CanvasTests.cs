@@ -92,7 +92,7 @@ namespace Logodesignfinal.Tests
                 Assert.NotEqual(Color.White.ToArgb(), picked[0].ToArgb());
                 SameColor(picked[0], m.mainpanel.solidcolor);
                 SameColor(picked[0], Shot(m.mainpanel).GetPixel(m.mainpanel.Width / 2, m.mainpanel.Height / 2));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -110,7 +110,7 @@ namespace Logodesignfinal.Tests
                 Color centre = b.GetPixel(m.mainpanel.Width / 2, m.mainpanel.Height / 2);
                 Assert.True(Distance(centre, picked[0]) < 30, "centre " + centre + " picked " + picked[0]);
                 SameColor(Color.White, b.GetPixel(1, 1));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -137,7 +137,7 @@ namespace Logodesignfinal.Tests
                     if (c.ToArgb() == Color.White.ToArgb()) back++;
                 }
                 Assert.True(fore > 0 && back > 0, "fore " + fore + " back " + back);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -159,7 +159,7 @@ namespace Logodesignfinal.Tests
                 {
                     SameColor(tile.GetPixel(3, 3), b.GetPixel(tile.Width + 3, 3));
                 }
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -179,7 +179,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(100, m.mainpanel.Originalwidth);
                 Assert.Equal(50, m.mainpanel.Originalheight);
                 Assert.Equal(m.mainpanel.Width, m.r1.Width);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -212,7 +212,7 @@ namespace Logodesignfinal.Tests
                     Ui.Click(m, "button35");
                     Assert.Equal((int)height.Value, m.mainpanel.Originalheight);
                 }
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -252,7 +252,7 @@ namespace Logodesignfinal.Tests
                 Assert.True(asked);
                 Assert.True(m.mainpanel.GRID);
                 Assert.Equal(30, m.mainpanel.Gridsize);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -269,7 +269,7 @@ namespace Logodesignfinal.Tests
                 SameColor(Color.White, b.GetPixel(m.mainpanel.Width / 2, m.mainpanel.Height / 2));
                 Ui.Get<RadioButton>(m, "radioButton25").Checked = true;
                 SameColor(Color.White, Shot(m.mainpanel).GetPixel(1, 1));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -294,7 +294,7 @@ namespace Logodesignfinal.Tests
                 }
                 Assert.True(on > 20 && off > 10, "dashes " + on + " gaps " + off);
                 SameColor(Color.White, b.GetPixel(6, 60));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -325,7 +325,7 @@ namespace Logodesignfinal.Tests
                 Bitmap b = Shot(m.mainpanel);
                 SameColor(Color.Red, b.GetPixel(m.mainpanel.Width / 2, m.mainpanel.Height / 2));
                 SameColor(Color.White, b.GetPixel(2, 2));
-                m.Dispose();
+                Ui.Done(m);
                 System.IO.File.Delete(file);
             });
         }
@@ -355,7 +355,7 @@ namespace Logodesignfinal.Tests
                 Assert.Same(preview, m.mainpanel.BackgroundImage);
                 Assert.Equal(preset.hue, m.mainpanel.hue);
                 Assert.NotEqual(before.ToArgb(), Shot(m.mainpanel).GetPixel(3, 3).ToArgb());
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -383,7 +383,7 @@ namespace Logodesignfinal.Tests
                 Ui.Call(effects, "OnMouseEnter", EventArgs.Empty);
                 Assert.False(Ui.Get<TrackBar>(m, "trackBar18").Enabled);
                 Assert.False(Ui.Get<Button>(m, "button14").Enabled);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -404,7 +404,7 @@ namespace Logodesignfinal.Tests
                 Assert.False(m.r1.Visible || m.r2.Visible);
                 Ui.Click(m, "showHideRularToolStripMenuItem");
                 Assert.True(m.r1.Visible && m.r2.Visible);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -427,7 +427,7 @@ namespace Logodesignfinal.Tests
                 Assert.True(m.mainpanel.Top < top);
                 Assert.Equal(m.mainpanel.Top + 25, m.r2.Top);
                 Assert.Equal(m.mainpanel.Left, m.r1.Left);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     }

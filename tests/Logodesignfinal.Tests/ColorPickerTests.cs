@@ -84,7 +84,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(picked[0].ToArgb(), sh.solidcolor.ToArgb());
                 Assert.Equal(picked[0].ToArgb(), Ui.Get<TextBox>(m, "textBox10").BackColor.ToArgb());
                 Assert.True(m.forecl);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -102,7 +102,7 @@ namespace Logodesignfinal.Tests
                 }, "OK");
                 Press(m, "button26");
                 Assert.Equal(Color.FromArgb(12, 34, 56).ToArgb(), sh.solidcolor.ToArgb());
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -123,7 +123,7 @@ namespace Logodesignfinal.Tests
                 Press(m, "button26");
                 Assert.NotEqual(before.ToArgb(), seen.ToArgb());
                 Assert.Equal(before.ToArgb(), sh.solidcolor.ToArgb());
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -140,7 +140,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(picked[0].ToArgb(), sh.CenterColor.ToArgb());
                 Assert.Equal(surround.ToArgb(), sh.SurroundColor.ToArgb());
                 Assert.NotEqual(picked[0].ToArgb(), sh.solidcolor.ToArgb());
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -163,7 +163,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(picked[0].ToArgb(), m.mainpanel.solidcolor.ToArgb());
                 Assert.Equal(picked[0].ToArgb(), cf.textBox6.BackColor.ToArgb());
                 cf.Dispose();
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     }

@@ -44,7 +44,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(3, p.BorderWidth);
                 Assert.Equal(s.Size, p.Size);
                 Assert.Equal(new Point(at.X + 10, at.Y + 10), p.Location);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -68,7 +68,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(2, o.Length);
                 Assert.Same(s, o[1]);
                 Assert.Equal(new Point(s.Left + 10, s.Top + 10), o[0].Location);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -84,7 +84,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(2, o.Length);
                 Assert.Equal(ShapeType.Star, ((Shape)o[0]).Type);
                 Assert.Equal(new Point(s.Left + 10, s.Top + 10), o[0].Location);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -110,7 +110,7 @@ namespace Logodesignfinal.Tests
                 Assert.Single(Objects.Of(m));
                 Ui.Click(m, "redoToolStripMenuItem");
                 Assert.Empty(Objects.Of(m));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -140,7 +140,7 @@ namespace Logodesignfinal.Tests
                 Assert.False(s.Locked);
                 Ui.Click(m, "deleteToolStripMenuItem1");
                 Assert.Empty(Objects.Of(m));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -161,7 +161,7 @@ namespace Logodesignfinal.Tests
                 Assert.Same(s, Objects.Of(m)[0]);
                 Ui.Click(m, "toolStripButton_BACK");
                 Assert.Same(s, Objects.Of(m).Last());
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -185,7 +185,7 @@ namespace Logodesignfinal.Tests
                 Ui.Click(m, "leftToolStripMenuItem1");
                 Assert.Equal(new Point(0, m.mainpanel.Height - s.Height), s.Location);
                 Assert.False(Objects.Saved(m));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -201,7 +201,7 @@ namespace Logodesignfinal.Tests
                 Assert.Empty(Objects.Handles(m));
                 Ui.Click(m, "hideUnhideToolStripMenuItem");
                 Assert.True(s.Visible);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -223,7 +223,7 @@ namespace Logodesignfinal.Tests
                 Assert.Same(s, m.selectedcontrol);
                 Assert.Contains(Objects.Handles(m), h => h.Bounds.Contains(s.Right, s.Bottom));
                 Assert.Equal("Star Properties", Ui.Get<ToolStripLabel>(m, "toolStripLabel2").Text);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -247,7 +247,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(new Size(100, 100), s.Size);
                 Assert.Equal(first.Width, r1.Width);
                 Assert.Equal(first.Height, r2.Height);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -273,7 +273,7 @@ namespace Logodesignfinal.Tests
                 Size room = Ui.Get<Control>(m, "panel7").ClientSize - new Size(40, 40);
                 Assert.True(first.Width * f[i] <= room.Width && first.Height * f[i] <= room.Height);
                 Assert.True(i == 7 || first.Width * f[i + 1] > room.Width || first.Height * f[i + 1] > room.Height);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -292,7 +292,7 @@ namespace Logodesignfinal.Tests
                     Ui.Click(m, item[0]);
                     Assert.True(c.Visible);
                 }
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -309,7 +309,7 @@ namespace Logodesignfinal.Tests
                 Ui.Click(m, "propertiesToolStripMenuItem");
                 Assert.True(props.Visible);
                 Assert.Equal("Star Properties", Ui.Get<ToolStripLabel>(m, "toolStripLabel2").Text);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     }

@@ -158,7 +158,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(60, m.mainpanel.Originalwidth);
                 Assert.True(m.mainpanel.Visible);
                 Assert.Equal(file, Ui.Get<string>(m, "path"));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -181,7 +181,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(page, m.mainpanel.Size);
                 Assert.Equal(new Rectangle(10, 10, 100, 100), Item<Shape>(m).Bounds);
                 Assert.Equal(14f, Item<OrientedTextLabel>(m).Font.Size);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -195,7 +195,7 @@ namespace Logodesignfinal.Tests
                 string file = Temp(".dlg");
                 d.Files.Enqueue(file);
                 Ui.Click(m, "saveDesignLogAsToolStripMenuItem");
-                m.Dispose();
+                Ui.Done(m);
 
                 Set_Filename(file);
                 try
@@ -243,7 +243,7 @@ namespace Logodesignfinal.Tests
                 Assert.True(File.Exists(file));
                 Assert.False(m.mainpanel.Visible);
                 Assert.Empty(m.mainpanel.Controls);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -257,7 +257,7 @@ namespace Logodesignfinal.Tests
                 string other = Temp(".dlg");
                 d.Files.Enqueue(other);
                 Ui.Click(m, "saveDesignLogAsToolStripMenuItem");
-                m.Dispose();
+                Ui.Done(m);
 
                 m = Ui.Start(60, 90);
                 Ui.Answer = d.Answer;
@@ -272,7 +272,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(ShapeType.Rectangle, Item<Shape>(m).Type);
                 Assert.Equal("Logo", Item<OrientedTextLabel>(m).Text);
                 Assert.Equal(other, Ui.Get<string>(m, "path"));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -321,7 +321,7 @@ namespace Logodesignfinal.Tests
                         }
                     }
                 }
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -356,7 +356,7 @@ namespace Logodesignfinal.Tests
                     Assert.True(Red(Color.FromArgb(rgb[at], rgb[at + 1], rgb[at + 2])), item);
                     r.Close();
                 }
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     }

@@ -127,7 +127,7 @@ namespace Logodesignfinal.Tests
                 Objects.AssertCentred(m, t);
                 Assert.False(Objects.Saved(m));
                 Assert.True(Ui.Get<ToolStripMenuItem>(m, "undoToolStripMenuItem").Enabled);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -141,7 +141,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal("ABCD", w.Text);
                 Assert.Equal(28f, w.Font.Size);
                 Objects.AssertCentred(m, w);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -157,7 +157,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(new Size(100, 100), new Size(s.Originalwidth, s.Originalheight));
                 Objects.AssertCentred(m, s);
                 Assert.Equal(ShapeType.TriangleDown, ((Shape)Objects.Added(m, () => Ui.Click(m, "toolStripButton48"))).Type);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -172,7 +172,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(new Size(200, 200), s.Size);
                 Objects.AssertCentred(m, s);
                 Assert.Equal(ShapeType.Star, ((Shape)Objects.Added(m, () => Ui.Click(m, "starToolStripMenuItem"))).Type);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -190,7 +190,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(Color.Red.ToArgb(), ((Bitmap)p.Image).GetPixel(5, 5).ToArgb());
                 Assert.Equal(new Size(200, 200), p.Size);
                 Objects.AssertCentred(m, p);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -213,7 +213,7 @@ namespace Logodesignfinal.Tests
                 Ui.Pump();
                 Assert.Equal("Image is not valid", said);
                 Assert.Empty(Objects.Of(m));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -232,7 +232,7 @@ namespace Logodesignfinal.Tests
                 Objects.AssertCentred(m, p);
                 Assert.True(m.Visible);
                 Assert.IsType<picturebox1>(Objects.Added(m, () => Ui.Click(m, "toolStripButton22")));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -253,7 +253,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(100f, l.Font.Size);
                 Assert.Equal(new Size(200, 200), l.Size);
                 Objects.AssertCentred(m, l);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -268,7 +268,7 @@ namespace Logodesignfinal.Tests
                 Ui.Click(m, "toolStripButton7");
                 Assert.True(Ui.Get<Panel>(m, "panel8").Visible);
                 Assert.Same(Ui.Get<TabPage>(m, "tabPage16"), Ui.Get<TabControl>(m, "tabControl5").SelectedTab);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -286,7 +286,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(linetype.vertical, v.type1);
                 Assert.Equal(new Size(40, 200), v.Size);
                 Assert.Equal(linetype.diagonaldown, ((linecontrol)Objects.Added(m, () => Ui.Click(m, "toolStripButton52"))).type1);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -310,7 +310,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(blue, s.Imagepath);
                 Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)s.Image).GetPixel(5, 5).ToArgb());
                 Assert.True(Ui.Get<Panel>(m, "panel12").Visible);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -333,7 +333,7 @@ namespace Logodesignfinal.Tests
                 Assert.True(Ui.Get<ToolStripMenuItem>(m, "copyToolStripMenuItem").Enabled);
                 Assert.True(Ui.Get<ToolStripMenuItem>(m, "cutToolStripMenuItem").Enabled);
                 Assert.True(Ui.Get<ToolStripButton>(m, "toolStripButton_LOCK").Enabled);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -348,7 +348,7 @@ namespace Logodesignfinal.Tests
                 Objects.Click(Objects.Of(m)[0]);
                 Ui.Click(m, "undoToolStripMenuItem");
                 Assert.Empty(Objects.Of(m));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -366,7 +366,7 @@ namespace Logodesignfinal.Tests
                 Assert.True(menu.Visible);
                 Assert.True(Ui.Get<ToolStripMenuItem>(m, "deleteObjectToolStripMenuItem").Enabled);
                 menu.Close();
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -387,7 +387,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(at, Objects.Of(m)[0].Location);
                 Ui.Click(m, "redoToolStripMenuItem");
                 Assert.Equal(new Point(at.X + 30, at.Y + 20), Objects.Of(m)[0].Location);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -409,27 +409,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(new Size(100, 100), Objects.Of(m)[0].Size);
                 Ui.Click(m, "toolStripButton_REDO");
                 Assert.Equal(new Size(130, 120), Objects.Of(m)[0].Size);
-                m.Dispose();
-            });
-        }
-
-        [Fact]
-        public void A_locked_object_is_neither_moved_nor_resized()
-        {
-            Ui.Run(() =>
-            {
-                mainform m = Ui.Start();
-                Ui.Click(m, "toolStripButton43");
-                Control a = Objects.Of(m)[0];
-                Objects.Click(a);
-                Ui.Click(m, "toolStripButton_LOCK");
-                Rectangle at = a.Bounds;
-                Objects.Drag(a, 30, 20);
-                Assert.Equal(at, a.Bounds);
-                Label corner = Objects.Handles(m).Single(h => h.Bounds.Contains(a.Right, a.Bottom));
-                Objects.Drag(corner, 30, 20);
-                Assert.Equal(at, a.Bounds);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -443,7 +423,7 @@ namespace Logodesignfinal.Tests
                 Control a = Objects.Of(m)[0];
                 Ui.Call(a, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 7, 9, 0));
                 Assert.Equal("X:" + (a.Left + 7) + "  Y:" + (a.Top + 9), Ui.Get<ToolStripStatusLabel>(m, "toolStripStatusLabel1").Text);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     }

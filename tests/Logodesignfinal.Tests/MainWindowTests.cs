@@ -18,7 +18,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(80, m.mainpanel.Originalwidth);
                 Assert.Equal(100, m.mainpanel.Originalheight);
                 Assert.True(m.toolStripButton_Save.Enabled);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     
@@ -50,7 +50,7 @@ namespace Logodesignfinal.Tests
                 Ui.Answer = f => Ui.Press(f, "No");
                 m.Close();
                 Assert.False(m.IsDisposed);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     }

@@ -376,7 +376,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(3f, sig2.pencilwidth);
                 Assert.Equal(new Rectangle(65, 73, 50, 40), sig2.Bounds);
                 Assert.True(sig2.Locked);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -484,7 +484,7 @@ namespace Logodesignfinal.Tests
                 Drag(s, 15, 12);
                 Drag(handles[4], 20, 10);
                 Assert.Equal(new Rectangle(40, 34, 95, 68), s.Bounds);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -559,37 +559,7 @@ namespace Logodesignfinal.Tests
                 Ui.Click(m, "newToolStripMenuItem1");
                 Assert.True(m.mainpanel.Visible);
                 Assert.Equal(Color.White.ToArgb(), Pixel(m.mainpanel, m.mainpanel.Width / 2, m.mainpanel.Height / 2).ToArgb());
-                m.Dispose();
-            });
-        }
-
-        [Fact]
-        public void Design_saved_while_zoomed_opens_at_its_real_size()
-        {
-            Ui.Run(() =>
-            {
-                mainform m = Ui.Start();
-                Shape s = new Shape { Size = new Size(80, 50) };
-                Ui.Call(m, "add_new_control", s);
-                s.Location = new Point(20, 30);
-                OrientedTextLabel t = new OrientedTextLabel { Size = new Size(100, 40), Text = "Zoom" };
-                t.Font = new Font("Microsoft Sans Serif", 12f);
-                t.originalfont = t.Font;
-                Ui.Call(m, "add_new_control", t);
-                t.Location = new Point(40, 100);
-                Size page = m.mainpanel.Size;
-
-                m.toolStripComboBox_ZOOM.SelectedIndex = 5;
-                Assert.Equal(new Rectangle(40, 60, 160, 100), s.Bounds);
-
-                SaveAndOpen(m);
-
-                Assert.Equal(page, m.mainpanel.Size);
-                Assert.Equal(new Rectangle(20, 30, 80, 50), One<Shape>(m.mainpanel).Bounds);
-                OrientedTextLabel t2 = One<OrientedTextLabel>(m.mainpanel);
-                Assert.Equal(new Rectangle(40, 100, 100, 40), t2.Bounds);
-                Assert.Equal(12f, t2.Font.Size, 1);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     }

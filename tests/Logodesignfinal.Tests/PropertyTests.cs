@@ -130,7 +130,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(3, Field<NumericUpDown>(m, "numericUpDown8").Value);
                 Assert.Equal(40, Field<TrackBar>(m, "trackBar7").Value);
                 Assert.Equal(90, Field<TrackBar>(m, "trackBar6").Value);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -165,7 +165,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(new Size(210, 95), wa.Size);
                 Assert.Equal(steps, m.Undolist.Count);
                 Assert.True(tl.Wraptext && tl.Shrinktext && wa.Wraptext);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -236,7 +236,7 @@ namespace Logodesignfinal.Tests
                 Assert.True(Field<CheckBox>(m, "checkBox12").Checked);
                 Assert.Equal(4, Field<NumericUpDown>(m, "numericUpDown13").Value);
                 Assert.Equal(60, Math.Round(Field<NumericUpDown>(m, "numericUpDown14").Value));
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -267,7 +267,7 @@ namespace Logodesignfinal.Tests
                 Select(wa);
                 Assert.True(Field<CheckBox>(m, "checkBox13").Checked);
                 Assert.Equal("Near", Field<ComboBox>(m, "comboBox17").Text);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -323,7 +323,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(100, Field<TrackBar>(m, "trackBar2").Value);
                 Assert.Equal(45, Field<TrackBar>(m, "trackBar20").Value);
                 Assert.True(Field<RadioButton>(m, "radioButton24").Checked);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -406,7 +406,7 @@ namespace Logodesignfinal.Tests
                 Color back = Center(p.backgroundImage);
                 Assert.InRange(back.R, before.R - 8, before.R + 8);
                 Assert.InRange(back.B, before.B - 8, before.B + 8);
-                m.Dispose();
+                Ui.Done(m);
             });
             File.Delete(file);
         }
@@ -449,7 +449,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(7, Field<ComboBox>(m, "comboBox9").SelectedIndex);
                 Assert.Equal(1, Field<ComboBox>(m, "comboBox10").SelectedIndex);
                 Assert.Equal(100, Field<TrackBar>(m, "trackBar5").Value);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
     }

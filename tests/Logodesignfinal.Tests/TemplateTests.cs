@@ -114,7 +114,7 @@ namespace Logodesignfinal.Tests
             Ui.Pump();
             if (failed != null)
             {
-                m.Dispose();
+                Ui.Done(m);
                 throw new Exception("in the Template window: " + failed.Message, failed);
             }
             return m;
@@ -147,7 +147,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(3, m.toolStripComboBox_ZOOM.SelectedIndex);
                 Assert.Empty(m.Undolist);
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Template || f is WelcomeForm);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -173,7 +173,7 @@ namespace Logodesignfinal.Tests
                 Assert.NotNull(m.mainpanel.BackgroundImage);
                 Assert.Equal("bg2.png", Path.GetFileName(m.mainpanel.imagepath));
                 Assert.Equal("Document1", m.textBox6.Text);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -215,7 +215,7 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(new Size(saved[0].Width, saved[0].Height), m.mainpanel.Size);
                 Assert.Equal(60, m.mainpanel.Originalwidth);
                 Assert.Equal("Document1", m.textBox6.Text);
-                m.Dispose();
+                Ui.Done(m);
             });
         }
 
@@ -248,7 +248,7 @@ namespace Logodesignfinal.Tests
                     };
                     Ui.Click(m, "toTemplateToolStripMenuItem");
                     Assert.True(File.Exists(file));
-                    m.Dispose();
+                    Ui.Done(m);
 
                     string[] listed = null;
                     m = StartWith("button_Template", t =>
@@ -266,7 +266,7 @@ namespace Logodesignfinal.Tests
                     Assert.Equal(Color.Yellow.ToArgb(), m.mainpanel.BackColor.ToArgb());
                     Assert.Equal(60, m.mainpanel.Originalwidth);
                     Assert.Equal("Document1", m.textBox6.Text);
-                    m.Dispose();
+                    Ui.Done(m);
                 });
             }
             finally
@@ -307,7 +307,7 @@ namespace Logodesignfinal.Tests
                     Assert.Contains(name + ".dlc", shown);
                     Assert.False(File.Exists(file));
                     Assert.DoesNotContain(name, after);
-                    m.Dispose();
+                    Ui.Done(m);
                 });
             }
             finally

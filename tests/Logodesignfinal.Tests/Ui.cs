@@ -178,6 +178,19 @@ namespace Logodesignfinal.Tests
             CloseAll(f);
         }
 
+        static readonly System.Collections.Generic.List<Form> kept = new System.Collections.Generic.List<Form>();
+
+        /// <summary>
+        /// Hides a main window a test has finished with and keeps it: destroying windows during
+        /// the run lets GDI+ objects that the program never disposes be finalized after their
+        /// window, which libgdiplus has been seen to answer with a double free.
+        /// </summary>
+        public static void Done(Form m)
+        {
+            m.Hide();
+            kept.Add(m);
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 5; i++) Application.DoEvents();
