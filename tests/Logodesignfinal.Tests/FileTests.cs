@@ -208,7 +208,7 @@ namespace Logodesignfinal.Tests
                     Assert.Equal("Logo", Item<OrientedTextLabel>(n).Text);
                     Assert.Equal(file, Ui.Get<string>(n, "path"));
                     Assert.True(n.toolStripButton_Save.Enabled);
-                    n.Dispose();
+                    Ui.Done(n);
                 }
                 finally
                 {
