@@ -17,7 +17,7 @@ namespace Logodesignfinal
             ComponentResourceManager resources = new ComponentResourceManager(typeof(mainform));
             this.toolStripButton_FRONT.Size = new Size(30, 30);
             this.toolStripButton_FRONT.Text = "Bring To Front";
-            this.toolStripButton_FRONT.Click += new EventHandler(this.toolStripButton_FRONT_Click);
+            this.toolStripButton_FRONT.Click += new EventHandler(this.bringToFrontToolStripMenuItem_Click);
             this.toolStripButton_BACK.AutoSize = false;
             this.toolStripButton_BACK.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.toolStripButton_BACK.Image = (Image)resources.GetObject("toolStripButton_BACK.Image");
@@ -26,7 +26,7 @@ namespace Logodesignfinal
             this.toolStripButton_BACK.Name = "toolStripButton_BACK";
             this.toolStripButton_BACK.Size = new Size(30, 30);
             this.toolStripButton_BACK.Text = "Send To Back";
-            this.toolStripButton_BACK.Click += new EventHandler(this.toolStripButton_BACK_Click);
+            this.toolStripButton_BACK.Click += new EventHandler(this.sendToBackToolStripMenuItem_Click);
             this.toolStripSeparator10.Name = "toolStripSeparator10";
             this.toolStripSeparator10.Size = new Size(6, 0x21);
             this.toolStripButton_LEFT.AutoSize = false;
@@ -37,7 +37,7 @@ namespace Logodesignfinal
             this.toolStripButton_LEFT.Name = "toolStripButton_LEFT";
             this.toolStripButton_LEFT.Size = new Size(30, 30);
             this.toolStripButton_LEFT.Text = "Align Left";
-            this.toolStripButton_LEFT.Click += new EventHandler(this.toolStripButton_LEFT_Click);
+            this.toolStripButton_LEFT.Click += new EventHandler(this.leftToolStripMenuItem1_Click);
             this.toolStripButton_RITE.AutoSize = false;
             this.toolStripButton_RITE.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.toolStripButton_RITE.Image = (Image)resources.GetObject("toolStripButton_RITE.Image");
@@ -46,7 +46,7 @@ namespace Logodesignfinal
             this.toolStripButton_RITE.Name = "toolStripButton_RITE";
             this.toolStripButton_RITE.Size = new Size(30, 30);
             this.toolStripButton_RITE.Text = "Align Right";
-            this.toolStripButton_RITE.Click += new EventHandler(this.toolStripButton_RITE_Click);
+            this.toolStripButton_RITE.Click += new EventHandler(this.rightToolStripMenuItem1_Click);
             this.toolStripButton_CENTER.AutoSize = false;
             this.toolStripButton_CENTER.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.toolStripButton_CENTER.Image = (Image)resources.GetObject("toolStripButton_CENTER.Image");
@@ -55,7 +55,7 @@ namespace Logodesignfinal
             this.toolStripButton_CENTER.Name = "toolStripButton_CENTER";
             this.toolStripButton_CENTER.Size = new Size(30, 30);
             this.toolStripButton_CENTER.Text = "Align Center";
-            this.toolStripButton_CENTER.Click += new EventHandler(this.toolStripButton_CENTER_Click);
+            this.toolStripButton_CENTER.Click += new EventHandler(this.centerToolStripMenuItem1_Click);
             this.toolStripButton_TOP.AutoSize = false;
             this.toolStripButton_TOP.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.toolStripButton_TOP.Image = (Image)resources.GetObject("toolStripButton_TOP.Image");
@@ -64,7 +64,7 @@ namespace Logodesignfinal
             this.toolStripButton_TOP.Name = "toolStripButton_TOP";
             this.toolStripButton_TOP.Size = new Size(30, 30);
             this.toolStripButton_TOP.Text = "Align Top";
-            this.toolStripButton_TOP.Click += new EventHandler(this.toolStripButton_TOP_Click);
+            this.toolStripButton_TOP.Click += new EventHandler(this.topToolStripMenuItem1_Click);
             this.toolStripButton_BOTTOM.AutoSize = false;
             this.toolStripButton_BOTTOM.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.toolStripButton_BOTTOM.Image = (Image)resources.GetObject("toolStripButton_BOTTOM.Image");
@@ -73,7 +73,7 @@ namespace Logodesignfinal
             this.toolStripButton_BOTTOM.Name = "toolStripButton_BOTTOM";
             this.toolStripButton_BOTTOM.Size = new Size(30, 30);
             this.toolStripButton_BOTTOM.Text = "Align Bottom";
-            this.toolStripButton_BOTTOM.Click += new EventHandler(this.toolStripButton_BOTTOM_Click);
+            this.toolStripButton_BOTTOM.Click += new EventHandler(this.bottomToolStripMenuItem1_Click);
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new Size(6, 0x21);
             this.toolStripButton_LOCK.AutoSize = false;
@@ -452,19 +452,19 @@ namespace Logodesignfinal
             this.cutToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.X;
             this.cutToolStripMenuItem.Size = new Size(0xb4, 0x16);
             this.cutToolStripMenuItem.Text = "Cut";
-            this.cutToolStripMenuItem.Click += new EventHandler(this.cutToolStripMenuItem_Click);
+            this.cutToolStripMenuItem.Click += new EventHandler(this.toolStripButton35_Click);
             this.copyToolStripMenuItem.Image = (Image)resources.GetObject("copyToolStripMenuItem.Image");
             this.copyToolStripMenuItem.Name = "copyToolStripMenuItem";
             this.copyToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.C;
             this.copyToolStripMenuItem.Size = new Size(0xb4, 0x16);
             this.copyToolStripMenuItem.Text = "Copy";
-            this.copyToolStripMenuItem.Click += new EventHandler(this.copyToolStripMenuItem_Click);
+            this.copyToolStripMenuItem.Click += new EventHandler(this.toolStripButton36_Click);
             this.pasteToolStripMenuItem1.Image = (Image)resources.GetObject("pasteToolStripMenuItem1.Image");
             this.pasteToolStripMenuItem1.Name = "pasteToolStripMenuItem1";
             this.pasteToolStripMenuItem1.ShortcutKeys = Keys.Control | Keys.V;
             this.pasteToolStripMenuItem1.Size = new Size(0xb4, 0x16);
             this.pasteToolStripMenuItem1.Text = "Paste";
-            this.pasteToolStripMenuItem1.Click += new EventHandler(this.pasteToolStripMenuItem1_Click);
+            this.pasteToolStripMenuItem1.Click += new EventHandler(this.toolStripButton37_Click);
             this.toolStripSeparator19.Name = "toolStripSeparator19";
             this.toolStripSeparator19.Size = new Size(0xb1, 6);
             this.alignToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.leftToolStripMenuItem1, this.rightToolStripMenuItem1, this.centerToolStripMenuItem1, this.topToolStripMenuItem1, this.bottomToolStripMenuItem1 });
@@ -634,7 +634,7 @@ namespace Logodesignfinal
             this.deleteToolStripMenuItem1.Name = "deleteToolStripMenuItem1";
             this.deleteToolStripMenuItem1.Size = new Size(0x9a, 0x16);
             this.deleteToolStripMenuItem1.Text = "Delete";
-            this.deleteToolStripMenuItem1.Click += new EventHandler(this.deleteToolStripMenuItem1_Click);
+            this.deleteToolStripMenuItem1.Click += new EventHandler(this.toolStripButton38_Click);
             this.bringToFrontToolStripMenuItem.Image = (Image)resources.GetObject("bringToFrontToolStripMenuItem.Image");
             this.bringToFrontToolStripMenuItem.Name = "bringToFrontToolStripMenuItem";
             this.bringToFrontToolStripMenuItem.Size = new Size(0x9a, 0x16);

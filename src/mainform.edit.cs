@@ -73,26 +73,6 @@ namespace Logodesignfinal
             this.toolStripButton_DEL.Enabled = on;
         }
 
-        private void cutToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            cut();
-        }
-
-        private void copyToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            copy();
-        }
-
-        private void pasteToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            paste();
-        }
-
-        private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            Delete();
-        }
-
         /// <summary>
         /// Puts a copy of the selected object on the canvas, 10 pixels down and right, through the
         /// clipboard.
@@ -137,16 +117,6 @@ namespace Logodesignfinal
         #endregion
 
         #region Arrange: front/back, align, lock, hide
-
-        private void toolStripButton_FRONT_Click(object sender, EventArgs e)
-        {
-            bringfront();
-        }
-
-        private void toolStripButton_BACK_Click(object sender, EventArgs e)
-        {
-            sendback();
-        }
 
         private void bringToFrontToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -199,31 +169,6 @@ namespace Logodesignfinal
             mainpanel.Invalidate();
             undo();
             saved = false;
-        }
-
-        private void toolStripButton_LEFT_Click(object sender, EventArgs e)
-        {
-            align_selected('L');
-        }
-
-        private void toolStripButton_RITE_Click(object sender, EventArgs e)
-        {
-            align_selected('R');
-        }
-
-        private void toolStripButton_CENTER_Click(object sender, EventArgs e)
-        {
-            align_selected('C');
-        }
-
-        private void toolStripButton_TOP_Click(object sender, EventArgs e)
-        {
-            align_selected('T');
-        }
-
-        private void toolStripButton_BOTTOM_Click(object sender, EventArgs e)
-        {
-            align_selected('B');
         }
 
         private void leftToolStripMenuItem1_Click(object sender, EventArgs e)
