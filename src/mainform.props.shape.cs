@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace Logodesignfinal
@@ -116,17 +117,46 @@ namespace Logodesignfinal
         }
 
         /// <summary>
-        /// Returns a new 32 bpp copy of src drawn through the colour matrix.
+        /// Returns a new 32 bpp copy of src with the colour matrix applied to each pixel, each
+        /// channel clamped to 0..255 as GDI+ does on Windows (libgdiplus's SetColorMatrix wraps a
+        /// channel that leaves that range round instead).
         /// </summary>
         private static Bitmap ShapePropsApplyMatrix(Bitmap src, float[][] matrix)
         {
             Bitmap result = new Bitmap(src.Width, src.Height, PixelFormat.Format32bppArgb);
             using (Graphics g = Graphics.FromImage(result))
-            using (ImageAttributes ia = new ImageAttributes())
             {
-                ia.SetColorMatrix(new ColorMatrix(matrix), ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
-                g.DrawImage(src, new Rectangle(0, 0, src.Width, src.Height), 0, 0, src.Width, src.Height, GraphicsUnit.Pixel, ia);
+                g.DrawImage(src, new Rectangle(0, 0, src.Width, src.Height), 0, 0, src.Width, src.Height, GraphicsUnit.Pixel);
             }
+            BitmapData data = result.LockBits(new Rectangle(0, 0, result.Width, result.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+            byte[] px = new byte[data.Stride * data.Height];
+            Marshal.Copy(data.Scan0, px, 0, px.Length);
+            // The bytes of a pixel are blue, green, red, alpha; the matrix rows are red, green,
+            // blue, alpha and the constant 1.
+            int[] at = { 2, 1, 0, 3 };
+            float[] v = new float[5];
+            for (int y = 0; y < data.Height; y++)
+            {
+                for (int p = y * data.Stride; p < y * data.Stride + data.Width * 4; p += 4)
+                {
+                    for (int i = 0; i < 4; i++)
+                    {
+                        v[i] = px[p + at[i]] / 255f;
+                    }
+                    v[4] = 1;
+                    for (int j = 0; j < 4; j++)
+                    {
+                        float s = 0;
+                        for (int i = 0; i < 5; i++)
+                        {
+                            s += v[i] * matrix[i][j];
+                        }
+                        px[p + at[j]] = (byte)Math.Max(0, Math.Min(255, Math.Round(s * 255)));
+                    }
+                }
+            }
+            Marshal.Copy(px, 0, data.Scan0, px.Length);
+            result.UnlockBits(data);
             return result;
         }
 

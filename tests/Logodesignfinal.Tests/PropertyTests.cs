@@ -327,38 +327,49 @@ namespace Logodesignfinal.Tests
             });
         }
 
-        [Fact]
-        public void Image_tab_rebuilds_the_picture_and_reset_restores_it()
+        /// <summary>
+        /// Inserts a 40 x 40 picture of one colour with Insert Image (its file dialog answered
+        /// with a temporary file) and selects it; the Image tab must show.
+        /// </summary>
+        static picturebox1 InsertPicture(mainform m, Color colour)
         {
             string file = Path.Combine(Path.GetTempPath(), "proptest_img.png");
             using (Bitmap b = new Bitmap(40, 40))
             {
                 using (Graphics g = Graphics.FromImage(b))
                 {
-                    g.Clear(Color.FromArgb(180, 60, 40));
+                    g.Clear(colour);
                 }
                 b.Save(file);
             }
+            Ui.Answer = f =>
+            {
+                ComboBox name = Ui.All(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (f.Text == "Open" && name != null)
+                {
+                    name.Text = file;
+                    Ui.Press(f, "Open");
+                }
+                else
+                {
+                    Ui.Dismiss(f);
+                }
+            };
+            Ui.Click(m, "insertImageToolStripMenuItem");
+            File.Delete(file);
+            picturebox1 p = Objects<picturebox1>(m)[0];
+            Select(p);
+            Assert.True(Field<TabControl>(m, "tabControl9").Visible);
+            return p;
+        }
+
+        [Fact]
+        public void Image_tab_rebuilds_the_picture_and_reset_restores_it()
+        {
             Ui.Run(() =>
             {
                 mainform m = Ui.Start();
-                Ui.Answer = f =>
-                {
-                    ComboBox name = Ui.All(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (f.Text == "Open" && name != null)
-                    {
-                        name.Text = file;
-                        Ui.Press(f, "Open");
-                    }
-                    else
-                    {
-                        Ui.Dismiss(f);
-                    }
-                };
-                Ui.Click(m, "insertImageToolStripMenuItem");
-                picturebox1 p = Objects<picturebox1>(m)[0];
-                Select(p);
-                Assert.True(Field<TabControl>(m, "tabControl9").Visible);
+                picturebox1 p = InsertPicture(m, Color.FromArgb(180, 60, 40));
                 Color before = Center(p.backgroundImage);
 
                 Field<TrackBar>(m, "trackBar_Img_Brt").Value = 50;
@@ -408,7 +419,35 @@ namespace Logodesignfinal.Tests
                 Assert.InRange(back.B, before.B - 8, before.B + 8);
                 Ui.Done(m);
             });
-            File.Delete(file);
+        }
+
+        /// <summary>
+        /// Channels that the colour matrix takes below 0 or above 255 are clamped, as GDI+ does on
+        /// Windows, not wrapped round (libgdiplus).
+        /// </summary>
+        [Fact]
+        public void Image_tab_colour_effects_clamp_each_channel()
+        {
+            Ui.Run(() =>
+            {
+                mainform m = Ui.Start();
+                picturebox1 p = InsertPicture(m, Color.Red);
+
+                // Hue -100 turns the hues by 180 degrees: red becomes a teal.
+                Field<TrackBar>(m, "trackBar_img_Hue").Value = -100;
+                Color teal = Center(p.backgroundImage);
+                Assert.True(teal.R < 10 && teal.G > 80 && teal.B > 80, teal.ToString());
+
+                Field<TrackBar>(m, "trackBar_img_Hue").Value = 0;
+                Field<TrackBar>(m, "trackBar_Img_Brt").Value = -100;
+                Color black = Center(p.backgroundImage);
+                Assert.True(black.R < 10 && black.G < 10 && black.B < 10, black.ToString());
+
+                Press(m, "button_img_reset");
+                Color red = Center(p.backgroundImage);
+                Assert.True(red.R > 245 && red.G < 10 && red.B < 10, red.ToString());
+                Ui.Done(m);
+            });
         }
 
         [Fact]
