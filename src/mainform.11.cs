@@ -36,6 +36,8 @@ namespace Logodesignfinal
                     // empty, so with nothing to undo the design, the redo stack and both redo
                     // controls stay as they were.
                     mainpanel.Controls.Clear();
+                    // The canvas takes back the focus of a removed control, as in cut().
+                    mainpanel.Focus();
                    
                     List<serialization> formundoelements = new List<serialization>();
                   

@@ -31,6 +31,8 @@ namespace Logodesignfinal
                 // snapshot is the only source of what the canvas shows. An item that is not in the
                 // snapshot is gone after redo.
                 mainpanel.Controls.Clear();
+                // The canvas takes back the focus of a removed control, as in cut().
+                mainpanel.Focus();
                 // The popped list is one whole canvas state: one serialization entry per item,
                 // plus an optional "mainpanel" entry for the panel's own settings. Entries are
                 // told apart only by their name field.

@@ -26,6 +26,7 @@ namespace Logodesignfinal
 			this.InitializeComponent();
 			// A resize with the handles ends on a handle, not on the object.
 			this.pb.HandleReleased += new MouseEventHandler(this.control_mouseup);
+			this.pb.Changing += new EventHandler(this.control_changing);
 		}
 
 		/// <summary>

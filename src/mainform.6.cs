@@ -303,6 +303,9 @@ namespace Logodesignfinal
                     // Removing a control that is no longer in the collection is harmless. Branches
                     // above may already have removed it.
                     this.mainpanel.Controls.Remove(selectedcontrol);
+                    // Under Mono a removed control keeps the keyboard focus, and with it the
+                    // window's shortcuts; the canvas takes it back.
+                    this.mainpanel.Focus();
                     this.mainpanel.Invalidate();
 
                     undo();

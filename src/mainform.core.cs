@@ -219,7 +219,16 @@ namespace Logodesignfinal
         }
 
         /// <summary>
-        /// After the object was moved or resized with the handles: a snapshot for undo. A plain
+        /// Before a move or a resize with the handles: the snapshot of the state before it, the
+        /// first of the pair that Undo takes back, as the other edits record.
+        /// </summary>
+        private void control_changing(object sender, EventArgs e)
+        {
+            this.undo();
+        }
+
+        /// <summary>
+        /// After the object was moved or resized with the handles: the snapshot after it. A plain
         /// click records none, so Undo still undoes the last change.
         /// </summary>
         private void control_mouseup(object sender, MouseEventArgs e)

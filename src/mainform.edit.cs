@@ -27,6 +27,8 @@ namespace Logodesignfinal
             undo();
             pb.Remove();
             this.mainpanel.Controls.Remove(selectedcontrol);
+            // The canvas takes back the focus of the removed control, as in cut().
+            this.mainpanel.Focus();
             selectedcontrol = null;
             this.mainpanel.Invalidate();
             undo();

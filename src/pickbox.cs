@@ -36,6 +36,12 @@ namespace Logodesignfinal
         public event MouseEventHandler HandleReleased;
 
         /// <summary>
+        /// Raised, with the selected control as sender, just before the first step of a drag
+        /// that moves or resizes it, while it still has its bounds from before the drag.
+        /// </summary>
+        public event EventHandler Changing;
+
+        /// <summary>
         /// True once the drag that began with the last press on the selected control or on a
         /// handle has moved or resized the control; a plain click leaves it false.
         /// </summary>
@@ -262,6 +268,7 @@ namespace Logodesignfinal
             Point newloc = new Point(startBounds.X + p.X - startMouse.X, startBounds.Y + p.Y - startMouse.Y);
             if (m_control.Location != newloc)
             {
+                OnChanging();
                 m_control.Location = newloc;
                 changed = true;
                 PlaceHandles();
@@ -328,9 +335,18 @@ namespace Logodesignfinal
             Rectangle nb = Rectangle.FromLTRB(l, t, r, b);
             if (m_control.Bounds != nb)
             {
+                OnChanging();
                 m_control.Bounds = nb;
                 changed = true;
                 PlaceHandles();
+            }
+        }
+
+        private void OnChanging()
+        {
+            if (!changed && Changing != null)
+            {
+                Changing(m_control, EventArgs.Empty);
             }
         }
 

@@ -48,6 +48,33 @@ namespace Logodesignfinal.Tests
             });
         }
 
+        /// <summary>
+        /// A clicked shape takes the keyboard focus; once it is cut or deleted the focus must stay
+        /// in the window, or the window's shortcuts (Ctrl+Z, Ctrl+V …) stop under Mono.
+        /// </summary>
+        [Fact]
+        public void Cut_and_delete_leave_the_keyboard_focus_in_the_window()
+        {
+            Ui.Run(() =>
+            {
+                mainform m;
+                Shape s = StartWithStar(out m);
+                // As a real click gives it.
+                s.Focus();
+                Ui.Click(m, "cutToolStripMenuItem");
+                Assert.False(s.Focused);
+                Assert.True(m.ContainsFocus);
+                Ui.Click(m, "toolStripButton_PASTE");
+                Shape p = (Shape)Objects.Of(m).Single();
+                Objects.Click(p);
+                p.Focus();
+                Ui.Click(m, "toolStripButton_DEL");
+                Assert.False(p.Focused);
+                Assert.True(m.ContainsFocus);
+                Ui.Done(m);
+            });
+        }
+
         [Fact]
         public void Copy_and_paste_from_the_object_menu_add_a_copy_beside_the_original()
         {

@@ -371,7 +371,7 @@ namespace Logodesignfinal.Tests
         }
 
         [Fact]
-        public void A_drag_moves_the_object_and_undo_and_redo_step_over_it()
+        public void A_drag_moves_the_object_and_each_undo_and_redo_steps_over_one_move()
         {
             Ui.Run(() =>
             {
@@ -379,14 +379,18 @@ namespace Logodesignfinal.Tests
                 Ui.Click(m, "toolStripButton43");
                 Control a = Objects.Of(m)[0];
                 Point at = a.Location;
+                Point first = new Point(at.X + 30, at.Y + 20);
                 Objects.SetSaved(m);
                 Objects.Drag(a, 30, 20);
-                Assert.Equal(new Point(at.X + 30, at.Y + 20), a.Location);
+                Assert.Equal(first, a.Location);
                 Assert.False(Objects.Saved(m));
+                Objects.Drag(a, 15, 40);
+                Ui.Click(m, "undoToolStripMenuItem");
+                Assert.Equal(first, Objects.Of(m)[0].Location);
                 Ui.Click(m, "undoToolStripMenuItem");
                 Assert.Equal(at, Objects.Of(m)[0].Location);
                 Ui.Click(m, "redoToolStripMenuItem");
-                Assert.Equal(new Point(at.X + 30, at.Y + 20), Objects.Of(m)[0].Location);
+                Assert.Equal(first, Objects.Of(m)[0].Location);
                 Ui.Done(m);
             });
         }
