@@ -226,7 +226,7 @@ namespace Logodesignfinal
 
         /// <summary>
         /// Create-own mode: the clicked item of the template preview is added, at its saved size,
-        /// to the own design. The first item also gives the empty design the template's page size
+        /// to the own design, in front as the main window's inserts are. The first item also gives the empty design the template's page size
         /// and shape.
         /// </summary>
         private void ownsource_MouseClick(object sender, MouseEventArgs e)
@@ -248,6 +248,7 @@ namespace Logodesignfinal
                 item.MouseDown += new MouseEventHandler(this.ownitem_MouseDown);
                 item.MouseMove += new MouseEventHandler(this.ownitem_MouseMove);
                 mypanel4.Controls.Add(item);
+                item.BringToFront();
                 movecon = item;
                 mypanel4.Invalidate();
             }

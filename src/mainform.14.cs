@@ -417,8 +417,8 @@ namespace Logodesignfinal
                 button50.Enabled = true;
                 button51.Enabled = true;
                 button49.Enabled = false;
-                this.textBox41.BackColor = WAT.Backcolor;
-                this.textBox40.BackColor = WAT.Forecolor;
+                this.textBox41.BackColor = WAT.Forecolor;
+                this.textBox40.BackColor = WAT.Backcolor;
                 this.textBox39.BackColor = Color.White;
                 this.textBox44.BackColor = Color.White;
                 this.textBox43.BackColor = Color.White;

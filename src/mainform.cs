@@ -1361,9 +1361,8 @@ namespace Logodesignfinal
 
         private void buyNowToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-            // On .NET Framework, UseShellExecute defaults to true, so the shell opens this web
-            // address in the default browser.
-            System.Diagnostics.Process.Start("http://www.shop.example/buy.php");
+            // Open_Link opens this web address in the default browser; a failure is only logged.
+            Open_Link("http://www.shop.example/buy.php");
         }
     }
 

@@ -325,6 +325,30 @@ namespace Logodesignfinal.Tests
             });
         }
 
+        /// <summary>An export at a zoom other than 100 % has the design's 100 % pixel size.</summary>
+        [Fact]
+        public void Export_at_75_percent_has_the_size_of_the_design_at_100_percent()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Ui.Start(80, 60);
+                Size full = m.mainpanel.Size;
+                Ui.Answer = d.Answer;
+                m.toolStripComboBox_ZOOM.SelectedIndex = 2;
+                Assert.Equal("75%", m.toolStripComboBox_ZOOM.Text);
+                string file = Temp(".png");
+                d.Files.Enqueue(file);
+                Ui.Click(m, "toolStripButton_IMG");
+                using (Bitmap b = new Bitmap(file))
+                {
+                    Assert.Equal(new Size(302, 227), full);
+                    Assert.Equal(full, b.Size);
+                }
+                Ui.Done(m);
+            });
+        }
+
         [Fact]
         public void Export_to_pdf_from_each_place_gives_a_page_of_the_design_size_showing_it()
         {

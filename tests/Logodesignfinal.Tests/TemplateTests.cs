@@ -220,6 +220,30 @@ namespace Logodesignfinal.Tests
         }
 
         [Fact]
+        public void A_part_added_to_the_own_design_comes_in_front_of_the_parts_before_it()
+        {
+            Ui.Run(() =>
+            {
+                Control[] own = null;
+                OrientedTextLabel second = null;
+                mainform m = StartWith("button_Own", t =>
+                {
+                    Pick(Ui.Get<FlowLayoutPanel>(t, "flowLayoutPanel_Temp_IMG").Controls["picbox_1"]);
+                    mypanel preview = Ui.Get<mypanel>(t, "mypanel2");
+                    Pick(Item<Shape>(preview));
+                    Pick(Item<OrientedTextLabel>(preview));
+                    second = (OrientedTextLabel)t.movecon;
+                    own = t.mypanel4.Controls.Cast<Control>().ToArray();
+                    t.Close();
+                });
+                Assert.Equal(2, own.Length);
+                Assert.Same(second, own[0]);
+                Assert.IsType<Shape>(own[1]);
+                Ui.Done(m);
+            });
+        }
+
+        [Fact]
         public void Design_exported_as_a_template_is_listed_in_the_users_category_and_opens_again()
         {
             string name = "v6_" + Guid.NewGuid().ToString("N").Substring(0, 8);
