@@ -226,8 +226,8 @@ namespace Logodesignfinal
 
         /// <summary>
         /// Create-own mode: the clicked item of the template preview is added, at its saved size,
-        /// to the own design, in front as the main window's inserts are. The first item also gives the empty design the template's page size
-        /// and shape.
+        /// to the own design, in front as the main window's inserts are. The first item also gives
+        /// the empty design the template's page size and shape.
         /// </summary>
         private void ownsource_MouseClick(object sender, MouseEventArgs e)
         {
