@@ -384,14 +384,14 @@ namespace Logodesignfinal
         /// <summary>
         /// Brings a copy of the canvas from the current zoom to 100 %: page size, watermark font
         /// and items (place, size and font), and marks every item as taken at zoom index 3 (100 %),
-        /// so loaders do not rescale it again. The page gets the canvas's size in mm at 96 pixels
-        /// per inch, as start.cs and the canvas tab's Apply give it, not its zoomed size (already
-        /// rounded) scaled back.
+        /// so loaders do not rescale it again. The page gets the canvas's size in mm (printwidth x
+        /// printheight, decimals kept) at 96 pixels per inch, as the canvas tab's Apply gives it,
+        /// not its zoomed size (already rounded) scaled back.
         /// </summary>
         void Normalize_panel(mypanel p)
         {
             double f = 1 / ZoomFactor();
-            p.Size = new Size(Convert.ToInt32(mainpanel.Originalwidth * 96 / 25.4), Convert.ToInt32(mainpanel.Originalheight * 96 / 25.4));
+            p.Size = new Size(Convert.ToInt32(printwidth * 96 / 25.4), Convert.ToInt32(printheight * 96 / 25.4));
             if (p.Watermark)
             {
                 p.waterfont = new Font(p.waterfont.FontFamily, p.waterfont.Size * (float)f, p.waterfont.Style);

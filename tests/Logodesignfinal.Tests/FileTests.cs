@@ -325,14 +325,20 @@ namespace Logodesignfinal.Tests
             });
         }
 
-        /// <summary>An export at a zoom other than 100 % has the design's 100 % pixel size.</summary>
+        /// <summary>An export at a zoom other than 100 % has the design's 100 % pixel size, for a
+        /// size in mm with decimals (A5 from the printer) too.</summary>
         [Fact]
         public void Export_at_75_percent_has_the_size_of_the_design_at_100_percent()
         {
             Ui.Run(() =>
             {
                 Dialogs d = new Dialogs();
-                mainform m = Ui.Start(80, 60);
+                mainform m = Ui.Start(60, 90);
+                Ui.Click(m, "labelPropertiesToolStripMenuItem");
+                Ui.Get<TabControl>(m, "tabControl4").SelectedTab = Ui.Get<TabPage>(m, "tabPage33");
+                Ui.Get<NumericUpDown>(m, "numericUpDown4").Value = 148.34m;
+                Ui.Get<NumericUpDown>(m, "numericUpDown3").Value = 209.80m;
+                Ui.Click(m, "button35");
                 Size full = m.mainpanel.Size;
                 Ui.Answer = d.Answer;
                 m.toolStripComboBox_ZOOM.SelectedIndex = 2;
@@ -342,7 +348,7 @@ namespace Logodesignfinal.Tests
                 Ui.Click(m, "toolStripButton_IMG");
                 using (Bitmap b = new Bitmap(file))
                 {
-                    Assert.Equal(new Size(302, 227), full);
+                    Assert.Equal(new Size(561, 793), full);
                     Assert.Equal(full, b.Size);
                 }
                 Ui.Done(m);
