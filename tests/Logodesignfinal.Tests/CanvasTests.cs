@@ -17,7 +17,7 @@ namespace Logodesignfinal.Tests
         /// Starts the program with a blank 60 x 90 mm canvas, opens its properties as Edit > Label
         /// Properties does and shows the page asked for (tabPage33 Size, 34 Fill, 35 Effects).
         /// </summary>
-        static mainform StartOnCanvasPage(string page)
+        internal static mainform StartOnCanvasPage(string page)
         {
             mainform m = Ui.Start(60, 90);
             Ui.Click(m, "labelPropertiesToolStripMenuItem");

@@ -333,9 +333,7 @@ namespace Logodesignfinal.Tests
             Ui.Run(() =>
             {
                 Dialogs d = new Dialogs();
-                mainform m = Ui.Start(60, 90);
-                Ui.Click(m, "labelPropertiesToolStripMenuItem");
-                Ui.Get<TabControl>(m, "tabControl4").SelectedTab = Ui.Get<TabPage>(m, "tabPage33");
+                mainform m = CanvasTests.StartOnCanvasPage("tabPage33");
                 Ui.Get<NumericUpDown>(m, "numericUpDown4").Value = 148.34m;
                 Ui.Get<NumericUpDown>(m, "numericUpDown3").Value = 209.80m;
                 Ui.Click(m, "button35");
