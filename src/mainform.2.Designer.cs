@@ -8,6 +8,8 @@ namespace Logodesignfinal
 	{
 		private void comboBox11_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			Control[] previous = new Control[this.flowLayoutPanel1.Controls.Count];
+			this.flowLayoutPanel1.Controls.CopyTo(previous, 0);
 			try
 			{
 				if (this.comboBox11.SelectedIndex == 0)
@@ -1084,6 +1086,23 @@ namespace Logodesignfinal
 			}
 			catch
 			{
+			}
+			mainform.DisposeRemoved(previous);
+		}
+
+		private static void DisposeRemoved(Control[] controls)
+		{
+			foreach (Control control in controls)
+			{
+				if (control.Parent == null)
+				{
+					Font font = control.Font;
+					control.Dispose();
+					if (!object.ReferenceEquals(font, Control.DefaultFont))
+					{
+						font.Dispose();
+					}
+				}
 			}
 		}
 	}

@@ -253,6 +253,11 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(100f, l.Font.Size);
                 Assert.Equal(new Size(200, 200), l.Size);
                 Objects.AssertCentred(m, l);
+                // Another set of symbols replaces the buttons, and the old ones are disposed.
+                Ui.Get<ComboBox>(m, "comboBox11").SelectedIndex = 1;
+                Assert.True(symbol.IsDisposed);
+                symbol = Ui.All(tabs.SelectedTab).OfType<Button>().First();
+                Assert.Equal(symbol.Text, ((labeltransparent)Objects.Added(m, () => symbol.PerformClick())).Text);
                 Ui.Done(m);
             });
         }
