@@ -316,10 +316,20 @@ namespace Logodesignfinal
 			string path = Path.Combine(directoryName, "bg");
 			string[] files = Directory.GetFiles(path);
 			Panel[] array = new Panel[48];
-			// Needs at least 48 files in "bg"; fewer throw an index error, and files past the 48th
-			// are ignored. Image.FromFile keeps each file open while its image is in use.
-			for (int i = 0; i < 48; i++)
+			// Up to 48 readable images in "bg" become swatches; other files are skipped, and
+			// images past the 48th are ignored. Image.FromFile keeps each file open while its image is in use.
+			int i = 0;
+			for (int f = 0; f < files.Length && i < 48; f++)
 			{
+				System.Drawing.Image image;
+				try
+				{
+					image = System.Drawing.Image.FromFile(files[f]);
+				}
+				catch (OutOfMemoryException)
+				{
+					continue;
+				}
 				array[i] = new Panel();
 				// Each swatch gets a name with its index, and all share shapes_mouseclick.
 				array[i].Name = "ItemNum_" + i.ToString();
@@ -327,9 +337,10 @@ namespace Logodesignfinal
 				array[i].BackColor = Color.Black;
 				array[i].BackgroundImageLayout = ImageLayout.Tile;
 				array[i].Visible = true;
-				array[i].BackgroundImage = System.Drawing.Image.FromFile(files[i]);
+				array[i].BackgroundImage = image;
 				array[i].MouseClick += this.shapes_mouseclick;
 				this.flowLayoutPanel3.Controls.Add(array[i]);
+				i++;
 			}
 			this.mainpanel.MouseClick += this.panel_MouseClick;
 			this.mainpanel.MouseMove += this.mainpanel_MouseMove;

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DravoRa;
 using Xunit;
@@ -161,6 +163,33 @@ namespace Logodesignfinal.Tests
                 }
                 Ui.Done(m);
             });
+        }
+
+        [Fact]
+        public void Background_swatches_come_from_the_images_in_bg_and_skip_other_files()
+        {
+            string bg = Path.Combine(Path.GetDirectoryName(typeof(mainform).Assembly.Location), "bg");
+            string kept = bg + ".kept";
+            Directory.Move(bg, kept);
+            try
+            {
+                Directory.CreateDirectory(bg);
+                File.Copy(Path.Combine(kept, "bg1.png"), Path.Combine(bg, "bg1.png"));
+                File.WriteAllText(Path.Combine(bg, "Thumbs.db"), "not an image");
+                Ui.Run(() =>
+                {
+                    mainform m = Ui.Start(60, 90);
+                    Panel swatch = (Panel)Ui.Get<FlowLayoutPanel>(m, "flowLayoutPanel3").Controls.Cast<Control>().Single();
+                    Assert.NotNull(swatch.BackgroundImage);
+                    Assert.True(m.mainpanel.Visible);
+                    Ui.Done(m);
+                });
+            }
+            finally
+            {
+                Directory.Delete(bg, true);
+                Directory.Move(kept, bg);
+            }
         }
 
         [Fact]
