@@ -848,13 +848,12 @@ namespace Logodesignfinal
         #region open
 #if OTHER_UI // another window's version; this window builds its own copy (see README)
         /// <summary>
-        /// Prompts to save only when the project was saved at least once (savedonce), its content
-        /// differs and saved is false. The prompt comes before the file dialog, so cancelling the
-        /// dialog still keeps the current project.
+        /// Prompts to save when the project content differs and saved is false. The prompt comes
+        /// before the file dialog, so cancelling the dialog still keeps the current project.
         /// </summary>
         private void openToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (savedonce == true)
+            if (savedonce == true || saved == false)
             {
                 if (file_differentcheck() == true)
                 {
@@ -882,8 +881,7 @@ namespace Logodesignfinal
                 
                 this.Text = "ELTETIX LOGO Designer - " + fi.Name + "";
                 
-                // Both flags end up false, so the next open skips the save prompt until savedonce
-                // is set to true again.
+                // Both flags end up false after an open.
                 saved = false;
                 savedonce = false;
 		    
@@ -1233,10 +1231,14 @@ namespace Logodesignfinal
                 }
                 String jpegfilename = (ofd.FileName);
                 // The extension is cut off and ".jpg" is appended: "C:\art\logo.png" becomes
-                // "C:\art\logo.jpg". Only a .jpg file of that name is loaded, even when a PNG or
-                // GIF was picked; if no such .jpg exists, nothing is inserted.
+                // "C:\art\logo.jpg". A .jpg file of that name is loaded when present; otherwise the
+                // picked file is used.
                 jpegfilename = jpegfilename.Substring(0, jpegfilename.Length - convert[0].Length);
                 jpegfilename = jpegfilename + ".jpg";
+                if (!File.Exists(jpegfilename))
+                {
+                    jpegfilename = ofd.FileName;
+                }
                 if (File.Exists(jpegfilename))
                 {
 
@@ -1268,6 +1270,12 @@ namespace Logodesignfinal
                         oGraphic.DrawImage(oBitmap, 0, 0, _w, _h);
                         oBitmap.Dispose();
                         oGraphic.Dispose();
+                    }
+                    string loadedext = Path.GetExtension(jpegfilename);
+                    if (!loadedext.Equals(".jpg", StringComparison.OrdinalIgnoreCase) && !loadedext.Equals(".jpeg", StringComparison.OrdinalIgnoreCase))
+                    {
+                        jpegfilename = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(jpegfilename) + ".jpg");
+                        img.Save(jpegfilename, ImageFormat.Jpeg);
                     }
                     Uploader up = new Uploader();
 
