@@ -123,8 +123,9 @@ namespace Logodesignfinal
                         {
                             MessageBox.Show("Unable to continue saving Design Log." + Environment.NewLine + " " + Environment.NewLine + "Either destination drive is inaccesible or there is no free space available in drive to save Design Log.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("Unable to save Design Log." + Environment.NewLine + ex.Message, Program.SOFTWARE_NAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     // d still holds the first answer here. After the Yes branch this test and the

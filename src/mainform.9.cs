@@ -463,8 +463,9 @@ namespace Logodesignfinal
             {
                 System.Windows.Forms.MessageBox.Show("Unable to continue saving Design Log." + Environment.NewLine + " " + Environment.NewLine + "Either destination drive is inaccesible or there is no free space available in drive to save Design Log.", "Message", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show("Unable to save Design Log." + Environment.NewLine + ex.Message, Program.SOFTWARE_NAME, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
 
