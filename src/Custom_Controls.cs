@@ -1,2 +1,2 @@
-// Only imported (mainform.11.cs); no type of it is used.
+// Only imported (mainform.undo.cs); no type of it is used.
 namespace Logodesignfinal.Custom_Controls { }

@@ -14,7 +14,7 @@ namespace Logodesignfinal
         /// is moved.
         /// </summary>
         public System.Windows.Forms.Control selectedcontrol;
-#if OTHER_UI // declared with its initializer in mainform.5.cs
+#if OTHER_UI // declared with its initializer in mainform.load.cs
         /// <summary>
         /// The canvas whose child controls are reordered. Its Controls collection holds the objects
         /// scanned for tab indices.

@@ -207,7 +207,7 @@ namespace Logodesignfinal
             this.toolStripButton52.Size = new Size(30, 30);
             this.toolStripButton52.Text = "Diagonal Line";
             this.toolStripButton52.Click += new EventHandler(this.toolStripButton52_Click);
-            // addshape (mainform.14.cs) picks the shape type from these exact texts.
+            // addshape (mainform.wordart.cs) picks the shape type from these exact texts.
             this.toolStripButton43.AutoSize = false;
             this.toolStripButton43.DisplayStyle = ToolStripItemDisplayStyle.Image;
             this.toolStripButton43.Image = (Image)resources.GetObject("toolStripButton43.Image");
@@ -559,8 +559,8 @@ namespace Logodesignfinal
             this.triangleToolStripMenuItem.Name = "triangleToolStripMenuItem";
             this.triangleToolStripMenuItem.Size = new Size(0x9c, 0x16);
             this.triangleToolStripMenuItem.Text = "Triangles";
-            // addshape2 (mainform.15.cs) picks the shape type from the texts of these items and of
-            // their siblings in Basic Shapes and Triangles.
+            // addshape2 (mainform.shapes_menus.cs) picks the shape type from the texts of these items
+            // and of their siblings in Basic Shapes and Triangles.
             this.arcToolStripMenuItem.Image = (Image)resources.GetObject("arcToolStripMenuItem.Image");
             this.arcToolStripMenuItem.Name = "arcToolStripMenuItem";
             this.arcToolStripMenuItem.Size = new Size(0x9c, 0x16);
