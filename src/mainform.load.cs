@@ -266,13 +266,11 @@ namespace Logodesignfinal
 				this.saveDesignLogAsToolStripMenuItem.Enabled = true;
 				// Undo and redo menu entries also come on when their stack has entries, even if
 				// the toolbar button is off.
-				bool flag = Undolist.Count > 0;
-				if (flag)
+				if (Undolist.Count > 0)
 				{
 					this.undoToolStripMenuItem.Enabled = true;
 				}
-				bool flag2 = Redolist.Count > 0;
-				if (flag2)
+				if (Redolist.Count > 0)
 				{
 					this.redoToolStripMenuItem.Enabled = true;
 				}
@@ -401,8 +399,7 @@ namespace Logodesignfinal
 			this.Visible = true;
 			// A file name passed to the program opens that design directly and skips the welcome
 			// dialog.
-			bool flag = Program.filename != null;
-			if (flag)
+			if (Program.filename != null)
 			{
 				this.openlog(Program.filename);
 				this.path = Program.filename;
@@ -443,8 +440,7 @@ namespace Logodesignfinal
 		private void b3_MouseLeave(object sender, EventArgs e)
 		{
 			// clr is null until the first hover, so a leave before any hover does nothing.
-			bool flag = this.clr != null;
-			if (flag)
+			if (this.clr != null)
 			{
 				// Restores whichever control was last hovered, not necessarily the sender.
 				// ForeColor is set here although hover never changed it.
@@ -462,8 +458,7 @@ namespace Logodesignfinal
 			int i = 1;
 			foreach (Control control in ctrl.Controls)
 			{
-				bool flag = i < control.TabIndex;
-				if (flag)
+				if (i < control.TabIndex)
 				{
 					i = control.TabIndex;
 				}
@@ -482,8 +477,7 @@ namespace Logodesignfinal
 			int i = 1;
 			foreach (Control control in ctrl.Controls)
 			{
-				bool flag = i > control.TabIndex;
-				if (flag)
+				if (i > control.TabIndex)
 				{
 					i = control.TabIndex;
 				}
