@@ -117,12 +117,8 @@ namespace Logodesignfinal
 				// NumericUpDown.Value throws if the size is outside Minimum..Maximum. The bare
 				// catch below then skips every assignment after it, including border width and
 				// Refresh.
-				NumericUpDown numericUpDown3 = this.numericUpDown3;
-				int originalheight = this.mainpanel.Originalheight;
-				numericUpDown3.Value = checked((decimal)originalheight);
-				NumericUpDown numericUpDown4 = this.numericUpDown4;
-				int originalwidth = this.mainpanel.Originalwidth;
-				numericUpDown4.Value = checked((decimal)originalwidth);
+				this.numericUpDown3.Value = this.mainpanel.Originalheight;
+				this.numericUpDown4.Value = this.mainpanel.Originalwidth;
 				// bgimagedisp5 is only reassigned when bcimage is true, so an image left from an
 				// earlier call can still trigger this block.
 				if (this.bgimagedisp5.BackgroundImage != null)
@@ -148,9 +144,7 @@ namespace Logodesignfinal
 					this.button34.Enabled = true;
 					this.button14.Enabled = true;
 				}
-				NumericUpDown numericUpDown5 = this.numericUpDown9;
-				int borderWidth = this.mainpanel.BorderWidth;
-				numericUpDown5.Value = checked((decimal)borderWidth);
+				this.numericUpDown9.Value = this.mainpanel.BorderWidth;
 				this.Refresh();
 			}
 			catch (OutOfMemoryException)
@@ -281,12 +275,8 @@ namespace Logodesignfinal
 					this.comboBox15.SelectedIndex = 3;
 				}
 				this.textBox31.BackColor = this.mainpanel.BorderColor;
-				NumericUpDown numericUpDown3 = this.numericUpDown3;
-				int originalheight = this.mainpanel.Originalheight;
-				numericUpDown3.Value = checked((decimal)originalheight);
-				NumericUpDown numericUpDown4 = this.numericUpDown4;
-				int originalwidth = this.mainpanel.Originalwidth;
-				numericUpDown4.Value = checked((decimal)originalwidth);
+				this.numericUpDown3.Value = this.mainpanel.Originalheight;
+				this.numericUpDown4.Value = this.mainpanel.Originalwidth;
 				if (this.bgimagedisp5.BackgroundImage != null)
 				{
 					this.bgimagedisp1.BackgroundImage = this.UpdateImagebg((Bitmap)this.mainpanel.image1, this.bgimagedisp1.hue, this.bgimagedisp1.saturation, this.bgimagedisp1.brightness, this.bgimagedisp1.contrast);
@@ -305,9 +295,7 @@ namespace Logodesignfinal
 					this.button34.Enabled = true;
 					this.button14.Enabled = true;
 				}
-				NumericUpDown numericUpDown5 = this.numericUpDown9;
-				int borderWidth = this.mainpanel.BorderWidth;
-				numericUpDown5.Value = checked((decimal)borderWidth);
+				this.numericUpDown9.Value = this.mainpanel.BorderWidth;
 				this.Refresh();
 			}
 			catch (OutOfMemoryException)
