@@ -81,7 +81,7 @@ namespace Logodesignfinal
                     Stream stream = File.Open(path, FileMode.Create);
 
                     BinaryFormatter b_formatter = new BinaryFormatter();
-                    b_formatter.Serialize(stream, (List<serialization>)databind);
+                    b_formatter.Serialize(stream, databind);
                     saved = true;
                     stream.Close();
                     MessageBox.Show("Your Design Log has been saved successfully", Program.SOFTWARE_NAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -99,7 +99,7 @@ namespace Logodesignfinal
                         Stream stream = File.Open(path, FileMode.Create);
 
                         BinaryFormatter b_formatter = new BinaryFormatter();
-                        b_formatter.Serialize(stream, (List<serialization>)databind);
+                        b_formatter.Serialize(stream, databind);
                         saved = true;
                         savedonce = true;
                         stream.Close();
