@@ -315,7 +315,8 @@ namespace Logodesignfinal
 			string[] files = Directory.GetFiles(path);
 			Panel[] array = new Panel[48];
 			// Up to 48 readable images in "bg" become swatches; other files are skipped, and
-			// images past the 48th are ignored. Image.FromFile keeps each file open while its image is in use.
+			// images past the 48th are ignored. Image.FromFile keeps each file open while its
+			// image is in use.
 			int i = 0;
 			for (int f = 0; f < files.Length && i < 48; f++)
 			{
