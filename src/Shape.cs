@@ -722,19 +722,19 @@ namespace Logodesignfinal
                 // three quarters of the height. The tail is a narrow spike down to h near the
                 // left. For w=200 and h=160 the corners are 50 across and the body ends at 120.
                 case ShapeType.BallonSW:
-                    path.AddArc(x, (y), (w / 4) + x, (w / 4) + x, 180, 90);
-                    path.AddArc((w) + x - (w / 4) + x, (y), (w / 4) + x, (w / 4) + x, 270, 90);
-                    path.AddArc((w) + x - (w / 4) + x, h * (0.75f) + y - ((w / 4) + x), (w / 4) + x, (w / 4) + x, 0, 90);
-                    path.AddLine((w / 8) + x + ((w / 4) + x), (h) * (0.75f) + y, (w / 8) + x + ((w / 8) + x), (h + y));
-                    path.AddLine((w / 8) + x + ((w / 8) + x), (h + y), (w / 8) + x + ((w / 8) + x), (h) * (0.75f) + y);
-                    path.AddArc(x, (h) * (0.75f) + y - ((w / 4) + x), (w / 4) + x, (w / 4) + x, 90, 90);
+                    path.AddArc(x, (y), (w / 4), (w / 4), 180, 90);
+                    path.AddArc((w) + x - (w / 4), (y), (w / 4), (w / 4), 270, 90);
+                    path.AddArc((w) + x - (w / 4), h * (0.75f) + y - (w / 4), (w / 4), (w / 4), 0, 90);
+                    path.AddLine((w / 8) + ((w / 4) + x), (h) * (0.75f) + y, (w / 8) + ((w / 8) + x), (h + y));
+                    path.AddLine((w / 8) + ((w / 8) + x), (h + y), (w / 8) + ((w / 8) + x), (h) * (0.75f) + y);
+                    path.AddArc(x, (h) * (0.75f) + y - (w / 4), (w / 4), (w / 4), 90, 90);
                     break;
                 // This balloon is laid out from the origin with a 2-pixel inset and reads no x or
                 // y. Its tail drops from the body bottom at 0.75h to h near the right.
                 case ShapeType.BallonSE:
-                    path.AddArc(x, (y), (w / 4) + x, (w / 4) + x, 180, 90);
+                    path.AddArc(x, (y), (w / 4), (w / 4), 180, 90);
                     path.AddLine((width - 3) / 8, 2, width - 3 - (width - 3) / 8, 0);
-                    path.AddArc((w) - (w / 4) + x, (y), (w / 4) + x, (w / 4) + x, 270, 90);
+                    path.AddArc((w) - (w / 4) + x, (y), (w / 4), (w / 4), 270, 90);
                     path.AddLine(width - 3, (width - 3) / 8, width - 3, (height - 3) * (0.75f) - (width - 3) / 8);
                     path.AddArc((w) - (w / 4), (h) * (0.75f) - (w / 4), w / 4, w / 4, 0, 90);
                     path.AddLine((w) - (w / 4), (h) * (0.75f), (w) - (w / 4), h);
@@ -747,13 +747,13 @@ namespace Logodesignfinal
                 // The body fills the lower three quarters from 0.25h, and the tail rises from
                 // there to y near the left.
                 case ShapeType.BallonNW:
-                    path.AddArc(width + x - width / 4 + x, height + y - width / 4 + x, width / 4 + x, width / 4 + x, 0, 90);
-                    path.AddArc(x, (height) + y - (width / 4) + x, width / 4 + x, width / 4 + x, 90, 90);
-                    path.AddArc(x, height * (0.25f) + y, width / 4 + x, width / 4 + x, 180, 90);
+                    path.AddArc(width + x - width / 4, height + y - width / 4, width / 4, width / 4, 0, 90);
+                    path.AddArc(x, (height) + y - (width / 4), width / 4, width / 4, 90, 90);
+                    path.AddArc(x, height * (0.25f) + y, width / 4, width / 4, 180, 90);
                     path.AddLine(width / 4 + x, height * (0.25f) + y, width / 4 + x, y);
                     path.AddLine(width / 4 + x, y, 3 * (width / 8) + x, height * (0.25f) + y);
-                    path.AddArc(width - (width / 4) + x, height * (0.25f) + (y), width / 4 + x, width / 4 + x, 270, 90);
-                    path.AddLine(width + x, width / 8 + x + (height * (0.25f) + y), width + x, height + y - (width / 8 + x));
+                    path.AddArc(width - (width / 4) + x, height * (0.25f) + (y), width / 4, width / 4, 270, 90);
+                    path.AddLine(width + x, width / 8 + (height * (0.25f) + y), width + x, height + y - (width / 8));
                     break;
                 // Like BallonSE, this is laid out from the origin with a 2-pixel inset. The tail
                 // rises from 0.25h toward the top at about three quarters of the width.
@@ -763,8 +763,8 @@ namespace Logodesignfinal
                     path.AddArc(2, (h) * (0.25f), (w / 4), (w / 4), 180, 90);
                     path.AddLine(w / 8, (h) * (0.25f), 5 * (w) / 8, (h) * (0.25f));
                     path.AddLine(5 * (w) / 8, (h) * (0.25f), 3 * (w) / 4, 2);
-                    path.AddLine((3 * (h) / 4), 2, 3 * (w) / 4, (h) * (0.25f));
-                    path.AddArc((w) - (w / 4), (w) * (0.25f), w / 4, w / 4, 270, 90);
+                    path.AddLine((3 * (w) / 4), 2, 3 * (w) / 4, (h) * (0.25f));
+                    path.AddArc((w) - (w / 4), (h) * (0.25f), w / 4, w / 4, 270, 90);
                     path.AddLine(w, (width - 5) / 8 + (h) * (0.25f), w, (h) - (w / 8));
                     break;
                 case ShapeType.Arc:

@@ -395,6 +395,18 @@ namespace Logodesignfinal.Tests
                 Assert.Equal(Color.White.ToArgb(), b.GetPixel(3, 3).ToArgb());
                 Assert.Equal(Color.White.ToArgb(), b.GetPixel(96, 56).ToArgb());
 
+                // A wide NE balloon: a narrow tail at three quarters of the width, a round
+                // top-right corner. A wide border keeps an SW balloon's fill inside it.
+                s.Size = new Size(200, 100);
+                s.Type = ShapeType.BallonNE;
+                b = Draw(s);
+                Assert.Equal(Color.White.ToArgb(), b.GetPixel(100, 10).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), b.GetPixel(190, 40).ToArgb());
+                s.Type = ShapeType.BallonSW;
+                s.BorderWidth = 20;
+                s.BorderColor = Color.Blue;
+                Assert.Equal(Color.Blue.ToArgb(), Draw(s).GetPixel(190, 40).ToArgb());
+
                 OrientedTextLabel t = new OrientedTextLabel { Size = new Size(160, 80) };
                 t.Text = "HH";
                 t.Font = new Font("Microsoft Sans Serif", 30f, FontStyle.Bold);
