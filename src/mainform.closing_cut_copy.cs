@@ -122,10 +122,12 @@ namespace Logodesignfinal
                         catch (IOException)
                         {
                             MessageBox.Show("Unable to continue saving Design Log." + Environment.NewLine + " " + Environment.NewLine + "Either destination drive is inaccesible or there is no free space available in drive to save Design Log.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            e.Cancel = true;
                         }
                         catch (Exception ex)
                         {
                             MessageBox.Show("Unable to save Design Log." + Environment.NewLine + ex.Message, Program.SOFTWARE_NAME, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            e.Cancel = true;
                         }
                     }
                     // d still holds the first answer here. After the Yes branch this test and the

@@ -248,6 +248,28 @@ namespace Logodesignfinal.Tests
         }
 
         [Fact]
+        public void Closing_the_window_stays_open_when_the_design_can_not_be_saved()
+        {
+            Ui.Run(() =>
+            {
+                Dialogs d = new Dialogs();
+                mainform m = Design(d);
+                string gone = Path.Combine(dir, "gone");
+                Directory.CreateDirectory(gone);
+                d.Files.Enqueue(Path.Combine(gone, "d.dlg"));
+                Ui.Click(m, "saveDesignLogAsToolStripMenuItem");
+                Directory.Delete(gone, true);
+                Ui.Click(m, "circleToolStripMenuItem");
+                d.Buttons.Enqueue("Yes");
+                m.Close();
+                Assert.Contains(d.Asked, a => a.Contains("Unable to continue saving"));
+                Assert.False(m.IsDisposed);
+                Assert.Equal(3, m.mainpanel.Controls.Count);
+                Ui.Done(m);
+            });
+        }
+
+        [Fact]
         public void Yes_to_save_before_opening_saves_then_opens()
         {
             Ui.Run(() =>
