@@ -179,6 +179,7 @@ namespace Logodesignfinal
             {
                 openfileStream = File.Open(path, FileMode.Open);
                 BinaryFormatter deserializer = new BinaryFormatter();
+                deserializer.Binder = new serializationBinder();
                 List<serialization> desobj = (List<serialization>)deserializer.Deserialize(openfileStream);
 
                 foreach (serialization item in desobj)

@@ -73,7 +73,7 @@ namespace Logodesignfinal
             List<serialization> design;
             using (Stream stream = File.Open(filepath, FileMode.Open, FileAccess.Read))
             {
-                design = (List<serialization>)new BinaryFormatter().Deserialize(stream);
+                design = (List<serialization>)new BinaryFormatter { Binder = new serializationBinder() }.Deserialize(stream);
             }
             foreach (serialization item in design)
             {

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 
 namespace Logodesignfinal
@@ -447,6 +449,24 @@ namespace Logodesignfinal
             this.imagepath = imagepath;
             this.drawing = drawing;
             this.bgcolor = bgcolor;
+        }
+    }
+
+    /// <summary>
+    /// Binds only the types that a design file holds: the items, their colours, points, sizes,
+    /// fonts, pictures and enums. A design or template file from elsewhere can make the reader
+    /// build no other object.
+    /// </summary>
+    public class serializationBinder : SerializationBinder
+    {
+        static readonly Type[] Held = { typeof(List<serialization>), typeof(serialization), typeof(Pencil.Shapes), typeof(Color), typeof(Point), typeof(Size), typeof(Font), typeof(Bitmap) };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type t = Type.GetType(typeName + ", " + assemblyName);
+            if (t != null && (t.IsEnum || t.IsPrimitive || t == typeof(string) || Array.IndexOf(Held, t) >= 0))
+                return t;
+            throw new SerializationException("A design file can't hold " + typeName + ".");
         }
     }
 }
